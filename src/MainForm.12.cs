@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GV200MT;
 
-using GV200MT.Control;
 
 
 namespace GL300MT

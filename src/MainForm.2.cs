@@ -3,13 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using GV200MT.Component;
-using GL300MT.Component;
 using BSE.Windows.Forms;
 using System.Drawing;
 
 namespace GL300MT
 {
-    using EventReportMode = global::GL300MT.Component.Wrapper.TorvanorProtocal.EventReportMode;
 
     public partial class MainForm : Form
     {

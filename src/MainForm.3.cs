@@ -892,9 +892,9 @@ namespace GL300MT
                         case CommandStep.ReadVersion:
                             if (cmdStatus == CommandStatus.OK)
                             {
-                                atLastCommand.Step = CommandStep.ReadHwVersion;
+                                atLastCommand.Step = CommandStep.ReadIMEI;
                                 iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                SendData(atLastCommand.Command[4]);
+                                SendData(atLastCommand.Command[2]);
                                 return;
                             }
                             else if (cmdStatus == CommandStatus.ERROR)
@@ -907,9 +907,9 @@ namespace GL300MT
                         case CommandStep.ReadIMEI:
                             if (cmdStatus == CommandStatus.OK)
                             {
-                                atLastCommand.Step = CommandStep.ExecuteCommand;
+                                atLastCommand.Step = CommandStep.ReadMcuVersion;
                                 iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                SendData(atLastCommand.Command[5]);
+                                SendData(atLastCommand.Command[3]);
                                 return;
                             }
                             else if (cmdStatus == CommandStatus.ERROR)

@@ -3,18 +3,9 @@ namespace GL300MT
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using Torvanor;
-    using Torvanor.Data;
-    using Torvanor.Device;
     using System.IO;
-    using Torvanor.Converter;
     using System.Management;
-    using Torvanor.Device.IO;
-    using Torvanor.Service;
-    using Torvanor.Data.Log;
     using System.ComponentModel.Design;
-    using Torvanor.Comm;
-    using Torvanor.UI;
     using BSE.Windows.Forms;
     using System.Drawing.Drawing2D;
     using System.Xml;

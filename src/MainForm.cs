@@ -5,18 +5,10 @@ namespace GL300MT
     using System.IO.Ports;
     using System.Threading;
     using System.Windows.Forms;
-    using endApplication;
 
 
     using GV200MT;
-    using GV200MT.AVL;
     using GV200MT.Component;
-    using GV200MT.Conversion;
-    using GV200MT.Enum;
-    using GV200MT.IO;
-    using GV200MT.KeyboardHook;
-    using GV200MT.Management.QueryObject;
-    using Message.Enum;
 
     #endregion
 

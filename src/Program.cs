@@ -510,7 +510,7 @@ namespace GL300MT
                     {
                         ATCommand atc = (ATCommand)c[i].Tag;
                         sReport.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
-                            atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                            atc.ID, atc.Text, atc.Command[5], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -522,7 +522,7 @@ namespace GL300MT
                     {
                         ATCommand atc = (ATCommand)c[i].Tag;
                         sReport.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
-                            atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                            atc.ID, atc.Text, atc.Command[5], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 sReport.Close();
