@@ -117,9 +117,10 @@ namespace GL300MT.Tests
         }
 
         /// <summary>
-        /// Answers the next modal box of type T once it shows, from a timer on this thread.
+        /// Answers the next modal box of type T once it shows, from a timer on this thread, and
+        /// keeps the texts of its labels.
         /// </summary>
-        public static List<string> Answer<T>(Action<T> answer) where T : Form
+        public static List<string> Answer<T>(Action<T> answer, Func<T, bool> match = null) where T : Form
         {
             List<string> seen = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
@@ -128,10 +129,11 @@ namespace GL300MT.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is T && f.Visible)
+                    if (f is T && f.Visible && (match == null || match((T)f)))
                     {
                         timer.Stop();
-                        seen.Add(f.Text);
+                        foreach (Control c in f.Controls)
+                            seen.Add(c.Text);
                         answer((T)f);
                         return;
                     }
@@ -139,6 +141,42 @@ namespace GL300MT.Tests
             };
             timer.Start();
             return seen;
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with path (Mono shows it as a form of its own).
+        /// </summary>
+        public static void AnswerFile(string path)
+        {
+            Answer<Form>(f =>
+            {
+                object dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            }, f => f.GetType().Name == "DialogForm");
+        }
+
+        /// <summary>
+        /// The device's factory settings with some lines replaced ("KEY=VALUE") or left out ("KEY").
+        /// </summary>
+        public static string DeviceData(params string[] changes)
+        {
+            List<string> lines = new List<string>(File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "factory.txt")));
+            foreach (string change in changes)
+            {
+                string key = change.Split('=')[0] + "=";
+                lines.RemoveAll(l => l.StartsWith(key));
+                if (change.Contains("="))
+                    lines.Add(change);
+            }
+            string path = Path.GetTempFileName();
+            File.WriteAllLines(path, lines);
+            return path;
+        }
+
+        public string RawLog
+        {
+            get { return ((TextBox)typeof(RawComView).GetField("TB_RawLog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form.rcvForm)).Text; }
         }
 
         public void Dispose()
