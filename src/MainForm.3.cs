@@ -75,6 +75,15 @@ namespace GL300MT
 
             try
             {
+                // Serial ports arriving and leaving; WMI is Windows': elsewhere Start throws.
+                ManagementEventWatcher MEW_WatchCreation = new ManagementEventWatcher(new WqlEventQuery("__InstanceCreationEvent",
+                    TimeSpan.FromSeconds(1), "TargetInstance ISA '" + HardwareEnum.Win32_SerialPort + "'"));
+                MEW_WatchCreation.EventArrived += new EventArrivedEventHandler(MEW_WatchCreation_EventArrived);
+                MEW_WatchCreation.Start();
+                ManagementEventWatcher MEW_WatchDeletion = new ManagementEventWatcher(new WqlEventQuery("__InstanceDeletionEvent",
+                    TimeSpan.FromSeconds(1), "TargetInstance ISA '" + HardwareEnum.Win32_SerialPort + "'"));
+                MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived);
+                MEW_WatchDeletion.Start();
             }
             catch (Exception ex)
             {

@@ -67,6 +67,9 @@ namespace GL300MT
             LL_GTAPN.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTAPN_LinkClicked);
             LL_GTMSA.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTMSA_LinkClicked);
             LL_GTLWM.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTLWM_LinkClicked);
+            LL_GTMON.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTMON_LinkClicked);
+            LL_GTSFM.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTSFM_LinkClicked);
+            LL_GTJDC.LinkClicked += new LinkLabelLinkClickedEventHandler(LL_GTJDC_LinkClicked);
 
 
             //Text base command format control

@@ -188,6 +188,18 @@ namespace GL300MT
             SetWindowTitle("LwM2M Setting");
         }
 
+        private void LL_GTSFM_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            TC_MainLayout.SelectedTab = TP_GTSFM;
+            SetWindowTitle(this.LL_GTSFM.Text);
+        }
+
+        private void LL_GTJDC_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            TC_MainLayout.SelectedTab = TP_GTJDC;
+            SetWindowTitle(this.LL_GTJDC.Text);
+        }
+
         #region InitMainFormLoad
         private void InitMainFormLoad()
         {
