@@ -102,5 +102,83 @@ namespace GL300MT.Tests
                 }
             }
         }
+    
+        [Fact]
+        public void MasksFollowTheBitRules()
+        {
+            using (Harness h = new Harness())
+            {
+                TextBox command = h.Get<TextBox>("TB_Command");
+                h.Open("GTRTO");
+                h.Get<ComboBox>("CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 2;
+                h.Get<ComboBox>("CB_MaskChoice_BaseChoice").SelectedIndex = 1;
+                CheckedListBox rto = h.Get<CheckedListBox>("CLB_Mask_GTRTO_MaskSettings");
+                rto.SetItemChecked(17, true);
+                rto.SetItemChecked(18, true);
+                // Item 17 is bit 17; from item 18 on the bits are shifted past bit 18.
+                Assert.Equal("00000000000A0000", command.Text.Split(',')[2]);
+
+                h.Open("GTFVR");
+                CheckedListBox commands = h.Get<CheckedListBox>("CHECKLB_COMMAND_GTFVR");
+                commands.SetItemChecked(0, true);
+                commands.SetItemChecked(17, true);
+                // Item 17 is bit 87: bit 23 of the high mask; bit 20 of the low one is set at start.
+                Assert.Equal("0000000000100001", command.Text.Split(',')[3]);
+                Assert.Equal("00800000", command.Text.Split(',')[4]);
+            }
+        }
+
+        [Fact]
+        public void BatchWritersSendEveryEntry()
+        {
+            using (Harness h = new Harness())
+            {
+                h.Connect();
+                List<List<string>> boxes = new List<List<string>>();
+
+                h.Open("GTGEO");
+                h.Get<ComboBox>("CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 3;
+                h.Get<NumericUpDown>("NUD_Radius_GB_GTGEO_GeoFenceSetting").Value = 120;
+                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
+                h.Click("btnExecuteCmd_Click");
+                h.WaitIdle();
+
+                h.Open("GTCMD");
+                h.Get<NumericUpDown>("NUM_StoreCmdId_GTCMD").Value = 5;
+                h.Get<ComboBox>("COB_Mode_GTCMD").SelectedIndex = 1;
+                h.Get<TextBox>("TB_CommandString_GTCMD").Text = "AT+GTRTO=gl300,1,,,,,,,0001$";
+                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
+                h.Click("btnExecuteCmd_Click");
+                h.WaitIdle();
+
+                h.Open("GTUDF");
+                h.Get<NumericUpDown>("NUM_GroupId_GTUDF").Value = 4;
+                h.Get<NumericUpDown>("NUM_DebounceTime_GTUDF").Value = 3;
+                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
+                h.Click("btnExecuteCmd_Click");
+                h.WaitIdle();
+
+                h.Open("GTAPN");
+                h.Get<TextBox>("TB_APNMappingTable1_GB_GTAPN_Mainsetting").Text = "460,00,cmnet,user,pw";
+                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
+                h.Click("btnExecuteCmd_Click");
+                h.WaitIdle();
+                Assert.Equal(4, boxes.Count(b => b.Any(t => t.Contains("successfully"))));
+
+                // What the device keeps reads back into each page.
+                foreach (string page in new[] { "GTGEO", "GTCMD", "GTUDF", "GTAPN" })
+                {
+                    h.Open(page);
+                    h.Click("btnRead_Click");
+                    h.WaitIdle();
+                }
+                h.Get<ComboBox>("CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 0;
+                h.Get<ComboBox>("CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 3;
+                Assert.Equal(120, h.Get<NumericUpDown>("NUD_Radius_GB_GTGEO_GeoFenceSetting").Value);
+                Assert.Equal("AT+GTRTO=gl300,1,,,,,,,0001$", h.Get<TextBox>("TB_CommandString_GTCMD").Text);
+                Assert.Equal(3, h.Get<NumericUpDown>("NUM_DebounceTime_GTUDF").Value);
+                Assert.Equal("460,00,cmnet,user,pw", h.Get<TextBox>("TB_APNMappingTable1_GB_GTAPN_Mainsetting").Text);
+            }
+        }
     }
 }
