@@ -18,9 +18,11 @@ namespace GL300MT.Tests
         private readonly Process socat;
         public readonly string Port;
         public readonly MainForm Form;
+        public static string CurrentPort;
 
         /// <param name="dataFile">the device's settings; null for its factory settings</param>
-        public Harness(string dataFile = null)
+        /// <param name="connectionDialog">whether the connection dialog opens at start</param>
+        public Harness(string dataFile = null, bool connectionDialog = false)
         {
             Port = Path.Combine(Path.GetTempPath(), string.Format("gl300-{0}-{1}", Process.GetCurrentProcess().Id, ++count));
             string device = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GL300Device.exe");
@@ -28,9 +30,11 @@ namespace GL300MT.Tests
                 string.Format("pty,raw,echo=0,link={0} EXEC:\"mono {1}{2}\"", Port, device, dataFile == null ? "" : " " + dataFile))
             { UseShellExecute = false });
             WaitFor(() => File.Exists(Port), 10000);
+            CurrentPort = Port;
 
             Torvanor_GL200_Manage_Tool_CSharp.Properties.Settings.Default.HiddenPromptAfterFinished = true;
-            Program.bAutoShowConnectionSetting = false;
+            Program.bAutoShowConnectionSetting = connectionDialog;
+            Program.bAutoShowQuickSettingWizard = false;
             Program.bEnableSlowClockControl = false;
             Program.strPassword = "gl300";
             Form = new MainForm();
@@ -174,6 +178,14 @@ namespace GL300MT.Tests
             return path;
         }
 
+        /// <summary>
+        /// The control named name on a dialog.
+        /// </summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
         public string RawLog
         {
             get { return ((TextBox)typeof(RawComView).GetField("TB_RawLog", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Form.rcvForm)).Text; }
@@ -181,7 +193,8 @@ namespace GL300MT.Tests
 
         public void Dispose()
         {
-            Form.Close();
+            if (!Form.IsDisposed)
+                Form.Close();
             Form.Dispose();
             Pump(100);
             try
