@@ -68,6 +68,7 @@ namespace GL300MT
         private void AddButton(string text, DialogResult result)
         {
             Button btn = new Button();
+            btn.Name = "BTN_" + text;
             btn.Text = text;
             btn.DialogResult = result;
             PL_Buttons.Controls.Add(btn);

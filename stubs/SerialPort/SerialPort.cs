@@ -183,10 +183,14 @@ namespace System.IO.Ports
         {
         }
 
+        /// <summary>
+        /// Writes the bytes from offset; a count past the buffer's end writes what the buffer holds.
+        /// </summary>
         public void Write(byte[] buffer, int offset, int count)
         {
             if (!bOpen)
                 throw new InvalidOperationException("The port is closed.");
+            count = Math.Min(count, buffer.Length - offset);
             byte[] data = new byte[count];
             Array.Copy(buffer, offset, data, 0, count);
             int done = 0;

@@ -10,7 +10,7 @@ namespace GL300MT.Tests
     public class CommandBoxTests
     {
         // Fields the device's reply does not carry, and the password, stay as they are.
-        private static readonly string[] WriteOnly = { "TB_UTCTime_GB_GTTMA_BasicSetting", "CHECK_CORNER_GTFRI",
+        internal static readonly string[] WriteOnly = { "TB_UTCTime_GB_GTTMA_BasicSetting", "CHECK_CORNER_GTFRI",
             "CB_RFSleepMode_GB_GB_GTOWH_MainSetting", "TB_NewPassword_GB_GTCFG_OtherSetting" };
 
         private static IEnumerable<Control> Inputs(Control parent)
@@ -33,7 +33,7 @@ namespace GL300MT.Tests
         /// <summary>
         /// Sets every field of the page: variant 1 to a value off its default, variant 0 back low.
         /// </summary>
-        private static void Fill(Control page, int variant)
+        internal static void Fill(Control page, int variant)
         {
             foreach (Control c in Inputs(page))
             {
@@ -76,11 +76,13 @@ namespace GL300MT.Tests
             }
         }
 
+        internal static readonly string[] Readable = { "GTQSS", "GTSRI", "GTBSI", "GTCFG", "GTPIN", "GTDOG", "GTTMA", "GTFRI", "GTSPD",
+            "GTDIS", "GTNMD", "GTFKS", "GTWLT", "GTGLM", "GTNTS", "GTOWH", "GTTEM", "GTUPC", "GTPDS", "GTMSA", "GTGAM" };
+
         [Fact]
         public void EveryPageReadsBackWhatItWrote()
         {
-            string[] pages = { "GTQSS", "GTSRI", "GTBSI", "GTCFG", "GTPIN", "GTDOG", "GTTMA", "GTFRI", "GTSPD", "GTDIS", "GTNMD",
-                "GTFKS", "GTWLT", "GTGLM", "GTNTS", "GTOWH", "GTTEM", "GTUPC", "GTPDS", "GTMSA", "GTGAM" };
+            string[] pages = Readable;
             using (Harness h = new Harness())
             {
                 h.Connect();

@@ -32,6 +32,7 @@ namespace GL300MT.Tests
             WaitFor(() => File.Exists(Port), 10000);
             CurrentPort = Port;
 
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Torvanor_GL200_Manage_Tool_CSharp.Properties.Settings.Default.HiddenPromptAfterFinished = true;
             Program.bAutoShowConnectionSetting = connectionDialog;
             Program.bAutoShowQuickSettingWizard = false;
