@@ -19,6 +19,8 @@ namespace GL300MT.Tests
         public readonly string Port;
         public readonly MainForm Form;
         public static string CurrentPort;
+        // Answers still waiting for their box; a test's stop ends them.
+        private static readonly List<System.Windows.Forms.Timer> answers = new List<System.Windows.Forms.Timer>();
 
         /// <param name="dataFile">the device's settings; null for its factory settings</param>
         /// <param name="connectionDialog">whether the connection dialog opens at start</param>
@@ -145,6 +147,7 @@ namespace GL300MT.Tests
                 }
             };
             timer.Start();
+            answers.Add(timer);
             return seen;
         }
 
@@ -194,6 +197,9 @@ namespace GL300MT.Tests
 
         public void Dispose()
         {
+            foreach (System.Windows.Forms.Timer timer in answers)
+                timer.Dispose();
+            answers.Clear();
             if (!Form.IsDisposed)
                 Form.Close();
             Form.Dispose();
