@@ -405,7 +405,7 @@ namespace GL300MT
             // label293
             //
             this.label293.ForeColor = System.Drawing.SystemColors.ButtonShadow;
-            this.label293.Location = new System.Drawing.Point(364, 35);
+            this.label293.Location = new System.Drawing.Point(410, 35);
             this.label293.Name = "label293";
             this.label293.Size = new System.Drawing.Size(368, 48);
             this.label293.TabIndex = 30;
@@ -413,7 +413,7 @@ namespace GL300MT
             //
             // TB_APN_GB_GTBSI_GPRSSetting
             //
-            this.TB_APN_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(165, 35);
+            this.TB_APN_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(210, 35);
             this.TB_APN_GB_GTBSI_GPRSSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_APN_GB_GTBSI_GPRSSetting.MaxLength = 40;
             this.TB_APN_GB_GTBSI_GPRSSetting.Name = "TB_APN_GB_GTBSI_GPRSSetting";
@@ -422,7 +422,7 @@ namespace GL300MT
             //
             // TB_APNUserName_GB_GTBSI_GPRSSetting
             //
-            this.TB_APNUserName_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(165, 62);
+            this.TB_APNUserName_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(210, 62);
             this.TB_APNUserName_GB_GTBSI_GPRSSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_APNUserName_GB_GTBSI_GPRSSetting.MaxLength = 30;
             this.TB_APNUserName_GB_GTBSI_GPRSSetting.Name = "TB_APNUserName_GB_GTBSI_GPRSSetting";
@@ -431,7 +431,7 @@ namespace GL300MT
             //
             // TB_APNPassword_GB_GTBSI_GPRSSetting
             //
-            this.TB_APNPassword_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(165, 90);
+            this.TB_APNPassword_GB_GTBSI_GPRSSetting.Location = new System.Drawing.Point(210, 90);
             this.TB_APNPassword_GB_GTBSI_GPRSSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_APNPassword_GB_GTBSI_GPRSSetting.MaxLength = 30;
             this.TB_APNPassword_GB_GTBSI_GPRSSetting.Name = "TB_APNPassword_GB_GTBSI_GPRSSetting";
@@ -486,7 +486,7 @@ namespace GL300MT
             //
             // TB_BackupAPN_GB_GTBSI_BackupGPRSSettings
             //
-            this.TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(165, 35);
+            this.TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(210, 35);
             this.TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.MaxLength = 40;
             this.TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Name = "TB_BackupAPN_GB_GTBSI_BackupGPRSSettings";
@@ -495,7 +495,7 @@ namespace GL300MT
             //
             // TB_BackupUserName_GB_GTBSI_BackupGPRSSettings
             //
-            this.TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(165, 62);
+            this.TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(210, 62);
             this.TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.MaxLength = 30;
             this.TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Name = "TB_BackupUserName_GB_GTBSI_BackupGPRSSettings";
@@ -504,7 +504,7 @@ namespace GL300MT
             //
             // TB_BackupPassword_GB_GTBSI_BackupGPRSSettings
             //
-            this.TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(165, 90);
+            this.TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Location = new System.Drawing.Point(210, 90);
             this.TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.MaxLength = 30;
             this.TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Name = "TB_BackupPassword_GB_GTBSI_BackupGPRSSettings";
@@ -569,7 +569,7 @@ namespace GL300MT
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.FormattingEnabled = true;
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Items.AddRange(new object[] { "Automatic", "GSM only", "UMTS/LTE only" });
-            this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Location = new System.Drawing.Point(165, 34);
+            this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Location = new System.Drawing.Point(210, 34);
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Name = "CB_NetworkMode_GB_GTBSI_UMTS_Settings";
             this.CB_NetworkMode_GB_GTBSI_UMTS_Settings.Size = new System.Drawing.Size(300, 23);
@@ -589,7 +589,7 @@ namespace GL300MT
             this.CB_LETMODE_GTBSI.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CB_LETMODE_GTBSI.FormattingEnabled = true;
             this.CB_LETMODE_GTBSI.Items.AddRange(new object[] { "LTE Cat-M1", "LTE Cat-NB1", "LTE Cat-M1 and Cat-NB1" });
-            this.CB_LETMODE_GTBSI.Location = new System.Drawing.Point(165, 66);
+            this.CB_LETMODE_GTBSI.Location = new System.Drawing.Point(210, 66);
             this.CB_LETMODE_GTBSI.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_LETMODE_GTBSI.Name = "CB_LETMODE_GTBSI";
             this.CB_LETMODE_GTBSI.Size = new System.Drawing.Size(300, 23);
