@@ -163,6 +163,8 @@ namespace GL300MT
             CB_Mode_GB_GTAPN_Mainsetting.SelectedIndexChanged += CommandInput_TextChanged;
             NUD_MappingStartIndex_GB_GTAPN_Mainsetting.ValueChanged += CommandInput_TextChanged;
             NUD_MappingEndIndex_GB_GTAPN_Mainsetting.ValueChanged += CommandInput_TextChanged;
+            NUD_MappingStartIndex_GB_GTAPN_Mainsetting.ValueChanged += NUD_MappingStartIndex_GB_GTAPN_Mainsetting_ValueChanged;
+            NUD_MappingEndIndex_GB_GTAPN_Mainsetting.ValueChanged += NUD_MappingEndIndex_GB_GTAPN_Mainsetting_ValueChanged;
             // Table boxes 1 to 20 are wired one by one, not through an array like the phone lists.
             // Adding a table box therefore means adding a line here and a tooltip entry further
             // down.

@@ -180,6 +180,15 @@ namespace GL300MT.Tests
                 Assert.Equal("AT+GTRTO=gl300,1,,,,,,,0001$", h.Get<TextBox>("TB_CommandString_GTCMD").Text);
                 Assert.Equal(3, h.Get<NumericUpDown>("NUM_DebounceTime_GTUDF").Value);
                 Assert.Equal("460,00,cmnet,user,pw", h.Get<TextBox>("TB_APNMappingTable1_GB_GTAPN_Mainsetting").Text);
+
+                // The mapping start index stays no greater than the end index, whichever is moved.
+                NumericUpDown start = h.Get<NumericUpDown>("NUD_MappingStartIndex_GB_GTAPN_Mainsetting");
+                NumericUpDown end = h.Get<NumericUpDown>("NUD_MappingEndIndex_GB_GTAPN_Mainsetting");
+                end.Value = 12;
+                start.Value = 15;
+                string raised = start.Value + "/" + end.Value;
+                end.Value = 3;
+                Assert.Equal("15/15 3/3", raised + " " + start.Value + "/" + end.Value);
             }
         }
     }
