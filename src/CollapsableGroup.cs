@@ -156,10 +156,12 @@ namespace GL300MT
             {
                 // The shadow text is offset one pixel from the caption, which is drawn at x = 18
                 // so it clears the 4 to 16 pixel button.
-                g.DrawString(this.Caption, this.Font, new SolidBrush(this.CaptionShadowColor), 18 + 1, 4 + 1);
+                using (SolidBrush shadowBrush = new SolidBrush(this.CaptionShadowColor))
+                    g.DrawString(this.Caption, this.Font, shadowBrush, 18 + 1, 4 + 1);
             }
 
-            g.DrawString(this.Caption, this.Font, new SolidBrush(this.CaptionColor), 18, 4);
+            using (SolidBrush captionBrush = new SolidBrush(this.CaptionColor))
+                g.DrawString(this.Caption, this.Font, captionBrush, 18, 4);
 
             using (Pen whitePen = new Pen(Color.White, 3))
             {

@@ -37,6 +37,8 @@ namespace GL300MT
             BTN_Repair.Enabled = false;
             RB_ShowResult.Clear();
             string strResult=null;
+            // Cleared when a command fails or a step throws, so that no PASS is shown then.
+            bool bCompleted = true;
 
             // Flags from an earlier run are cleared, so Repair reflects only this run.
             Wrong = new Boolean[7];
@@ -57,6 +59,7 @@ namespace GL300MT
                         RB_ShowResult.AppendText(String.Format("{0}:SIM card is abnormal.\r\n", index.ToString()));
                     }
                 }
+                else bCompleted = false;
 
                 if (Program.mainForm.ConfirmAdvance("AT+CREG?", out strResult))
                 {
@@ -69,17 +72,20 @@ namespace GL300MT
                         RB_ShowResult.AppendText(String.Format("{0}:GSM is not registered.\r\n", index.ToString()));
                     }
                 }
+                else bCompleted = false;
 
                 if (Program.mainForm.ConfirmAdvance("AT+CGREG?", out strResult))
                 {
-                    // Unlike CREG, these patterns expect a space after the comma.
-                    if (strResult.IndexOf("+CGREG: 0, 1") == -1 && strResult.IndexOf("+CGREG: 0, 5") == -1)
+                    // The state is matched with or without a space after the comma.
+                    string strCGREG = strResult.Replace(", ", ",");
+                    if (strCGREG.IndexOf("+CGREG: 0,1") == -1 && strCGREG.IndexOf("+CGREG: 0,5") == -1)
                     {
                         index++;
                         Wrong[2] = true;
                         RB_ShowResult.AppendText(String.Format("{0}:UMTS is not registered.\r\n", index.ToString()));
                     }
                 }
+                else bCompleted = false;
 
                 if (Program.mainForm.ConfirmAdvance("AT+CSQ", out strResult))
                 {
@@ -103,6 +109,7 @@ namespace GL300MT
                         }
                     }
                 }
+                else bCompleted = false;
 
                 if (Program.mainForm.ConfirmAdvance(String.Format("AT+GTBSI?\"{0}\"", Program.strPassword), out strResult))
                 {
@@ -125,6 +132,7 @@ namespace GL300MT
                         }
                     }
                 }
+                else bCompleted = false;
 
                 if (Program.mainForm.ConfirmAdvance(String.Format("AT+GTSRI?\"{0}\"", Program.strPassword), out strResult))
                 {
@@ -143,10 +151,12 @@ namespace GL300MT
                         }
                     }
                 }
+                else bCompleted = false;
             }
             catch (System.Exception ex)
             {
                 Program.WriteSystemLog(ex);
+                bCompleted = false;
             }
             finally
             {
@@ -159,7 +169,11 @@ namespace GL300MT
                         BTN_Repair.Enabled = true;
                     }
                 }
-                if (!BTN_Repair.Enabled)
+                if (!bCompleted)
+                {
+                    RB_ShowResult.AppendText("Diagnosis is not completed, please check the connection.\r\n");
+                }
+                else if (!BTN_Repair.Enabled)
                 {
                     // Replaces the whole text box, not appends, when nothing was flagged.
                     RB_ShowResult.Text = "All diagnosis has been completed,PASS! ";
@@ -185,6 +199,7 @@ namespace GL300MT
                     Wrong[4] = true;
                     RB_ShowResult.AppendText(String.Format("{0}:APN is wrong.\r\n", index.ToString()));                    
                 }
+                ServerM1.Dispose();
             }
             catch (Exception ex)
             {
@@ -225,6 +240,7 @@ namespace GL300MT
                         Wrong[5] = true;
                         RB_ShowResult.AppendText(String.Format("{0}:Server address is wrong.\r\n", index.ToString()));         
                     }
+                    ServerM1.Dispose();
                 }
                 else if (nGprsMode == 5)
                 {
@@ -237,6 +253,7 @@ namespace GL300MT
                         Wrong[6] = true;
                         RB_ShowResult.AppendText(String.Format("{0}:Server address is wrong.\r\n", index.ToString())); 
                     }
+                    ServerM1.Dispose();
                 }
             }
             catch (Exception ex)
@@ -248,6 +265,8 @@ namespace GL300MT
         private void BTN_Repair_Click(object sender, EventArgs e)
         {
             string strResult=null;
+            // Cleared when a repair command fails or throws; the unit is then not reset.
+            bool bRepaired = true;
             
             try
             {
@@ -264,26 +283,29 @@ namespace GL300MT
                                     ServerMessage ServerM1 = new ServerMessage(0);
                                     ServerM1.ShowDialog();
                                     strAPN = ServerM1.TB_APN.Text;
-                                    // Sends the command without checking its result; the out value
-                                    // is overwritten by each later command.
-                                    Program.mainForm.ConfirmAdvance(
+                                    ServerM1.Dispose();
+                                    // Only a failed send counts; the out value is overwritten by each
+                                    // later command.
+                                    bRepaired &= Program.mainForm.ConfirmAdvance(
                                         String.Format("AT+GTBSI={0},{1},,,,,,,0001$", Program.strPassword, strAPN), out strResult);
                                     } break;
                             case 5:
                                 {
                                     ServerMessage ServerM1 = new ServerMessage(1);
                                     ServerM1.ShowDialog();
-                                    Program.mainForm.ConfirmAdvance(
+                                    bRepaired &= Program.mainForm.ConfirmAdvance(
                                         String.Format("AT+GTSRI={0},,,,{1},{2},,,,,,,,,,0002$", Program.strPassword,
                                         ServerM1.TB_MainServerIP.Text, ServerM1.NUD_MainServerPort.Value),out strResult);
+                                    ServerM1.Dispose();
                                 } break;
                             case 6:
                                 {
                                     ServerMessage ServerM1 = new ServerMessage(2);
                                     ServerM1.ShowDialog();
-                                    Program.mainForm.ConfirmAdvance(
-                                        String.Format("AT+GTSRI={0},,,,,,,,{1},,,,,,,002$", Program.strPassword,
+                                    bRepaired &= Program.mainForm.ConfirmAdvance(
+                                        String.Format("AT+GTSRI={0},,,,,,,,{1},,,,,,,0002$", Program.strPassword,
                                         ServerM1.TB_SMSGateway.Text),out strResult);
+                                    ServerM1.Dispose();
                                 } break;
                         }
                     }
@@ -292,13 +314,20 @@ namespace GL300MT
             catch (Exception ex)
             {
                 Program.WriteSystemLog(ex);
+                bRepaired = false;
             }
             finally
             {
-                // The reset always runs, even if a repair command threw, and the result text then
-                // still says the repair is complete.
-                Program.mainForm.ConfirmAdvance("at+mcucmd=14",out strResult);  //Reset Unit
-                RB_ShowResult.Text = "Repair complete!";
+                // The unit is reset only when every repair command went out.
+                if (bRepaired)
+                {
+                    Program.mainForm.ConfirmAdvance("at+mcucmd=14",out strResult);  //Reset Unit
+                    RB_ShowResult.Text = "Repair complete!";
+                }
+                else
+                {
+                    RB_ShowResult.Text = "Repair failed, please check the connection.";
+                }
                 BTN_Repair.Enabled = false;
             }
         }

@@ -24,13 +24,13 @@ namespace GL300MT
 
 			if(source.Length > 0)
 			{
-				if (source[1] != "")
+				if (source[source.Length - 1] != "")
 				{	
-					return result.Substring(0,result.Length - source.Length + 1);
+					return result.Substring(0,result.Length - 1);
 				}
 				else
 				{	
-					return result.Substring(0,result.Length - source.Length);
+					return result.TrimEnd(',');
 				}
 			}
 			else
@@ -52,6 +52,8 @@ namespace GL300MT
 				// The file is overwritten, not appended, and written as UTF-8, so each save holds
 				// exactly one configuration.
 				StreamWriter sw = new StreamWriter(fileDlg.FileName,false,Encoding.UTF8);
+				try
+				{
                 
 				// The GTFVR command is always written first, before any other command, whether or
 				// not a mask bit is set for it.
@@ -183,9 +185,12 @@ namespace GL300MT
                 if((command_mask_low & mask64) == mask64 && !string.IsNullOrEmpty(dicCommandList["GTCFG"]))
                 	sw.WriteLine(dicCommandList["GTCFG"]);
                 
-				// The file is closed only on this path. An exception thrown while writing would
-				// leave the stream open.
-				sw.Close();                
+				}
+				finally
+				{
+					// The file is closed even when a write throws.
+					sw.Close();
+				}
 			}
 		}
 	}

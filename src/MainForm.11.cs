@@ -34,15 +34,17 @@ namespace GL300MT
 
             //2.Order the file.
             StreamWriter sw = new StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.UTF8);
-
+            try
+            {
             sw.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
             // The root element carries the password and version fields from Program. The firmware
-            // sub-version array is flattened to one string by StringArrayToString.
-            sw.WriteLine(string.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" DeviceMInfo=\"{8}\" McuVersion=\"{9}\" HardwareVersion=\"{10}\">",
+            // sub-version array is flattened to one string by StringArrayToString. XmlFormat
+            // escapes every value, so a quote, ampersand or '<' in a field reads back as typed.
+            sw.WriteLine(XmlFormat("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" DeviceMInfo=\"{8}\" McuVersion=\"{9}\" HardwareVersion=\"{10}\">",
                                        Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, StringArrayToString(Program.FIRMWARE_SubVersion), Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.Device_MInfo, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
 
             #region <Command Type="GTBSI" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" BackupAPN=\"{3}\" BackupAPNUserName=\"{4}\"  BackupAPNPassword=\"{5}\" NetworkMode=\"{6}\"  LTEMode=\"{7}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" BackupAPN=\"{3}\" BackupAPNUserName=\"{4}\"  BackupAPNPassword=\"{5}\" NetworkMode=\"{6}\"  LTEMode=\"{7}\" />",
                                        TB_APN_GB_GTBSI_GPRSSetting.Text,
                                        TB_APNUserName_GB_GTBSI_GPRSSetting.Text,
                                        TB_APNPassword_GB_GTBSI_GPRSSetting.Text,
@@ -56,7 +58,7 @@ namespace GL300MT
 
             #region <Command Type="GTSRI" > Command
             //2.GTSRI
-            sw.WriteLine(string.Format("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferEnableNew=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\"  BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\"  SACKEnable=\"{8}\" SMSACKEnable=\"{9}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferEnableNew=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\"  BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\"  SACKEnable=\"{8}\" SMSACKEnable=\"{9}\" />",
                                        CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex,
                                        CB_BufferEnableNew_GB_GTSRI_OtherSetting.SelectedIndex,
                                        TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text,
@@ -70,7 +72,7 @@ namespace GL300MT
             #endregion
 
             //3.GTQSS
-            sw.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferEnable=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferEnable=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\"/>",
                                        TB_APN_GB_GTQSS_GPRSSetting.Text,
                                        TB_APNUserName_GB_GTQSS_GPRSSetting.Text,
                                        TB_APNPassword_GB_GTQSS_GPRSSetting.Text,
@@ -130,7 +132,7 @@ namespace GL300MT
                 ++intCountOfHiggestEnableBit;
             }
 
-            sw.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" GPSFixDelay=\"{5}\" ReportItemsMask=\"{6}\" EventMask=\"{7}\"  EPBMode=\"{8}\" LEDOn=\"{9}\" InfoReportEnable=\"{10}\" InfoReportInterval=\"{11}\" LocationRequestMask=\"{12}\"   ExpiryEnable=\"{13}\" ExpiryTime=\"{14}\" AgpsMode=\"{15}\" BatterySwitchPowerOn=\"{16}\" APNMETHODS=\"{17}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" GPSFixDelay=\"{5}\" ReportItemsMask=\"{6}\" EventMask=\"{7}\"  EPBMode=\"{8}\" LEDOn=\"{9}\" InfoReportEnable=\"{10}\" InfoReportInterval=\"{11}\" LocationRequestMask=\"{12}\"   ExpiryEnable=\"{13}\" ExpiryTime=\"{14}\" AgpsMode=\"{15}\" BatterySwitchPowerOn=\"{16}\" APNMETHODS=\"{17}\" />",
                                        TB_NewPassword_GB_GTCFG_OtherSetting.Text,
                                        TB_DeviceName_GB_GTCFG_OtherSetting.Text,
                                        CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0,
@@ -154,14 +156,14 @@ namespace GL300MT
             #region <Command Type="GTDIS" > Command
             // Check boxes are written as 1 or 0 throughout, combo boxes as their zero-based index,
             // and numeric controls as their decimal value.
-            sw.WriteLine(string.Format("<Command Type=\"GTDIS\" EnableThisInput=\"{0}\" DebounceTime_1=\"{1}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTDIS\" EnableThisInput=\"{0}\" DebounceTime_1=\"{1}\"/>",
                                        CB_EnableThisInput_GB_GTDIS_InputSetting.SelectedIndex,
                                        NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value
                                       ));
             #endregion
 
             #region <Command Type="GTTMA" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTTMA\" Sign=\"{0}\" HourOffset=\"{1}\" MinuteOffset=\"{2}\" DaylightSaving=\"{3}\" UTCTime=\"{4}\"/>",
                                        CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex == 0 ? "+" : "-",
                                        NUD_HourOffset_GB_GTTMA_BasicSetting.Value,
                                        NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value,
@@ -170,7 +172,7 @@ namespace GL300MT
                       );
             #endregion
 
-            sw.WriteLine(string.Format("<Command Type=\"GTFRI\" Mode=\"{0}\" CheckInterval1=\"{1}\" SendInterval1=\"{2}\" CheckInterval2=\"{3}\" SendInterval2=\"{4}\" StartTime=\"{5}\" EndTime=\"{6}\" Distance=\"{7}\" Mileage=\"{8}\" DiscardNoFix=\"{9}\" MovementDetectMode=\"{10}\" MovementSpeed=\"{11}\" MovementDistance=\"{12}\" MovementSendNumber=\"{13}\" Corner=\"{14}\" ERIMASK=\"{15}\" CornerEnable=\"{16}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTFRI\" Mode=\"{0}\" CheckInterval1=\"{1}\" SendInterval1=\"{2}\" CheckInterval2=\"{3}\" SendInterval2=\"{4}\" StartTime=\"{5}\" EndTime=\"{6}\" Distance=\"{7}\" Mileage=\"{8}\" DiscardNoFix=\"{9}\" MovementDetectMode=\"{10}\" MovementSpeed=\"{11}\" MovementDistance=\"{12}\" MovementSendNumber=\"{13}\" Corner=\"{14}\" ERIMASK=\"{15}\" CornerEnable=\"{16}\"/>",
                                        CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex == 5 ? "6" : CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex.ToString(),
                                        NUD_CheckInterval1_GB_GTFRI_BasicSetting.Value,
                                        NUD_SendInterval1_GB_GTFRI_BasicSetting.Value,
@@ -201,7 +203,7 @@ namespace GL300MT
                         // Mode0. One group is written for every slot, filled or not, so the
                         // attribute count always follows the array length. Latitude and longitude
                         // are rounded to 6 decimal places.
-                        Alltext += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" StateMode{0}=\"{7}\" ",
+                        Alltext += XmlFormat(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" StateMode{0}=\"{7}\" ",
                                                i,
                                                item.GEOID,
                                                item.Mode,
@@ -215,7 +217,7 @@ namespace GL300MT
                     {
                         // An empty slot is written with its own index as the ID, a check interval
                         // of 50 and zero everywhere else.
-                        Alltext += string.Format(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" StateMode{0}=\"{7}\" ",
+                        Alltext += XmlFormat(" GEOID{0}=\"{1}\" Mode{0}=\"{2}\" Latitude{0}=\"{3}\" Longitude{0}=\"{4}\" Radius{0}=\"{5}\" CheckInterval{0}=\"{6}\" StateMode{0}=\"{7}\" ",
                                                i,
                                                i,
                                                0,
@@ -232,7 +234,7 @@ namespace GL300MT
 
 
             #region <Command Type="GTSPD" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTSPD\" Mode=\"{0}\" MinSpeed=\"{1}\" MaxSpeed=\"{2}\" Duration=\"{3}\" SendInterval=\"{4}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTSPD\" Mode=\"{0}\" MinSpeed=\"{1}\" MaxSpeed=\"{2}\" Duration=\"{3}\" SendInterval=\"{4}\" />",
                                        CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex,
                                        NUD_MinSpeed_GB_GTSPD_BasicSetting.Value,
                                        NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value,
@@ -276,16 +278,16 @@ namespace GL300MT
             // single configuration box instead.
             if (CB_MaskChoice_BaseChoice.SelectedIndex == 1)
             {
-                sw.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleConfigurationCommand=\"{1}\" />", intSubCommand.ToString("X"), strLINT_STATUS_MASK_FLAG));
+                sw.WriteLine(XmlFormat("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleConfigurationCommand=\"{1}\" />", intSubCommand.ToString("X"), strLINT_STATUS_MASK_FLAG));
             }
             else
             {
-                sw.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleConfigurationCommand=\"{1}\" />", intSubCommand.ToString("X"), CB_SingleConfigurationCommand_GB_GTRTO_BasicSetting.Text));
+                sw.WriteLine(XmlFormat("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleConfigurationCommand=\"{1}\" />", intSubCommand.ToString("X"), CB_SingleConfigurationCommand_GB_GTRTO_BasicSetting.Text));
             }
             #endregion
 
             #region <Command Type="GTPIN" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" PINChecking=\"{2}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" PINChecking=\"{2}\"/>",
                                        CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked ? 1 : 0,
                                        TB_PIN_GB_GTPIN_BasicSetting.Text,
                                        CB_PINChecking_GB_GTPIN_BasicSetting.Checked ? 1 : 0)
@@ -293,7 +295,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTDAT" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTDAT\" CommandType=\"{0}\" Data=\"{1}\" NeedACK=\"{2}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTDAT\" CommandType=\"{0}\" Data=\"{1}\" NeedACK=\"{2}\" />",
                                        CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex,
                                        TB_Data_GB_GTDAT_MainSetting.Text,
                                        CB_NeedACK_GB_GTDAT_MainSetting.SelectedIndex
@@ -301,7 +303,7 @@ namespace GL300MT
             #endregion
 
             #region  <Command Type="GTDOG" > Command
-            sw.WriteLine(string.Format("<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\" InputID=\"{5}\" UnitMode=\"{6}\" NoNetworkInterval=\"{7}\" NoActivationInterval=\"{8}\" SendFailTimeout=\"{9}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTDOG\" Mode=\"{0}\" IgnitionFrequency=\"{1}\" Interval=\"{2}\" Time=\"{3}\" ReportBeforeReboot=\"{4}\" InputID=\"{5}\" UnitMode=\"{6}\" NoNetworkInterval=\"{7}\" NoActivationInterval=\"{8}\" SendFailTimeout=\"{9}\" />",
                                        CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex,
                                        NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value,
                                        NUD_Interval_GB_GTDOG_BasicSetting.Value,
@@ -327,7 +329,7 @@ namespace GL300MT
                     intModeMask |= (1 << i);
                 }
             }
-            sw.WriteLine(string.Format("<Command Type=\"GTNMD\" Mode=\"{0}\" NonMovementDuration=\"{1}\" MovementDuration=\"{2}\"  MovementThreshold=\"{3}\" RestFixInterval=\"{4}\" RestSendInterval=\"{5}\" PMRestThreshold=\"{6}\"  PMMotionThreshold=\"{7}\" URCReport=\"{8}\" EnterMovementByCommand=\"{9}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTNMD\" Mode=\"{0}\" NonMovementDuration=\"{1}\" MovementDuration=\"{2}\"  MovementThreshold=\"{3}\" RestFixInterval=\"{4}\" RestSendInterval=\"{5}\" PMRestThreshold=\"{6}\"  PMMotionThreshold=\"{7}\" URCReport=\"{8}\" EnterMovementByCommand=\"{9}\" />",
                                        intModeMask.ToString("X"),
                                        NUD_NonMovementDuration_GB_GTNMD_MainSettings.Value,
                                        NUD_MovementDuration_GB_GTNMD_MainSettings.Value,
@@ -342,7 +344,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTFKS">
-            sw.WriteLine(string.Format("<Command Type=\"GTFKS\" PowerKeyEnable=\"{0}\" FullPowerUp=\"{1}\" FunctionKeyMode=\"{2}\" PowerKeyInd=\"{3}\" FunctionKeyInd=\"{4}\"  SOSReportMode=\"{5}\" FirstTime=\"{6}\" SecondTime=\"{7}\" FirstEvent=\"{8}\" SecondEvent=\"{9}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTFKS\" PowerKeyEnable=\"{0}\" FullPowerUp=\"{1}\" FunctionKeyMode=\"{2}\" PowerKeyInd=\"{3}\" FunctionKeyInd=\"{4}\"  SOSReportMode=\"{5}\" FirstTime=\"{6}\" SecondTime=\"{7}\" FirstEvent=\"{8}\" SecondEvent=\"{9}\"/>",
                                        CB_PowerKeyMode_GB_GTFKS_MainSettings.SelectedIndex,
                                        CB_FullPowerUp_GB_GTFKS_MainSettings.SelectedIndex,
                                        CB_FunctionKeyMode_GB_GTFKS_MainSettings.SelectedIndex,
@@ -365,7 +367,7 @@ namespace GL300MT
                 Alltext_PHONENUMBER_LIST += (WHITE_CALL_LIST_DIRECT_NUMBER_LIST[i].Text + ",");
 
             }
-            sw.WriteLine(string.Format("<Command Type=\"GTWLT\" NumberFilter=\"{0}\" MobileStart=\"{1}\" MobileEnd=\"{2}\" WhiteNumberList=\"{3}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTWLT\" NumberFilter=\"{0}\" MobileStart=\"{1}\" MobileEnd=\"{2}\" WhiteNumberList=\"{3}\" />",
                                        CB_NumberFilter_GB_WLT_MainSettings.SelectedIndex,
                                        NUD_MobileStart_GB_WLT_MainSettings.Value,
                                        NUD_MobileEnd_GB_WLT_MainSettings.Value,
@@ -374,7 +376,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTAPN">
-            sw.WriteLine(string.Format("<Command Type=\"GTAPN\" Mode=\"{0}\" MappingStartIndex=\"{1}\" MappingEndIndex=\"{2}\" APNMappingTable1=\"{3}\" APNMappingTable2=\"{4}\" APNMappingTable3=\"{5}\" APNMappingTable4=\"{6}\" APNMappingTable5=\"{7}\" APNMappingTable6=\"{8}\" APNMappingTable7=\"{9}\" APNMappingTable8=\"{10}\" APNMappingTable9=\"{11}\" APNMappingTable10=\"{12}\" APNMappingTable11=\"{13}\" APNMappingTable12=\"{14}\" APNMappingTable13=\"{15}\" APNMappingTable14=\"{16}\" APNMappingTable15=\"{17}\" APNMappingTable16=\"{18}\" APNMappingTable17=\"{19}\" APNMappingTable18=\"{20}\" APNMappingTable19=\"{21}\" APNMappingTable20=\"{22}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTAPN\" Mode=\"{0}\" MappingStartIndex=\"{1}\" MappingEndIndex=\"{2}\" APNMappingTable1=\"{3}\" APNMappingTable2=\"{4}\" APNMappingTable3=\"{5}\" APNMappingTable4=\"{6}\" APNMappingTable5=\"{7}\" APNMappingTable6=\"{8}\" APNMappingTable7=\"{9}\" APNMappingTable8=\"{10}\" APNMappingTable9=\"{11}\" APNMappingTable10=\"{12}\" APNMappingTable11=\"{13}\" APNMappingTable12=\"{14}\" APNMappingTable13=\"{15}\" APNMappingTable14=\"{16}\" APNMappingTable15=\"{17}\" APNMappingTable16=\"{18}\" APNMappingTable17=\"{19}\" APNMappingTable18=\"{20}\" APNMappingTable19=\"{21}\" APNMappingTable20=\"{22}\" />",
                                        CB_Mode_GB_GTAPN_Mainsetting.SelectedIndex,
                                        NUD_MappingStartIndex_GB_GTAPN_Mainsetting.Value,
                                        NUD_MappingEndIndex_GB_GTAPN_Mainsetting.Value,
@@ -410,7 +412,7 @@ namespace GL300MT
                 All_GOOGLE_LINK_DIRECT_NUMBER_LIST += (GOOGLE_LINK_DIRECT_NUMBER_LIST[i].Text + ",");
 
             }
-            sw.WriteLine(string.Format("<Command Type=\"GTGLM\" GoogleMode=\"{0}\" MobileStart=\"{1}\" MobileEnd=\"{2}\" DirectNumberList=\"{3}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTGLM\" GoogleMode=\"{0}\" MobileStart=\"{1}\" MobileEnd=\"{2}\" DirectNumberList=\"{3}\" />",
                                        CB_GoogleMode_GB_GLM_MainSettings.SelectedIndex,
                                        NUD_MobileStart_GB_GLM_MainSettings.Value,
                                        NUD_MobileEnd_GB_GLM_MainSettings.Value,
@@ -430,7 +432,7 @@ namespace GL300MT
                     intDayOfWork |= (1 << i);
                 }
             }
-            sw.WriteLine(string.Format("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" RFSleepMode=\"{7}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTOWH\" Mode=\"{0}\" DayOfWork=\"{1}\" WorkingHoursStart1=\"{2}\" WorkingHoursEnd1=\"{3}\" WorkingHoursStart2=\"{4}\" WorkingHoursEnd2=\"{5}\" DigitalInputID=\"{6}\" RFSleepMode=\"{7}\"/>",
                                        CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex,
                                        intDayOfWork.ToString("X"),
                                        TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text,
@@ -442,7 +444,7 @@ namespace GL300MT
                       );
             #endregion
             #region <Command Type="GTTEM">
-            sw.WriteLine(string.Format("<Command Type=\"GTTEM\" Mode=\"{0}\" Mintemperature=\"{1}\" Maxtemperature=\"{2}\" Duration=\"{3}\" Sendinterval=\"{4}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTTEM\" Mode=\"{0}\" Mintemperature=\"{1}\" Maxtemperature=\"{2}\" Duration=\"{3}\" Sendinterval=\"{4}\" />",
                                        COB_Mode_GTTEM.SelectedIndex,
                                        NUM_Mintemperature_GTTEM.Value,
                                        NUM_Maxtemperature_GTTEM.Value,
@@ -459,7 +461,7 @@ namespace GL300MT
                 {
                     // The command ID and StoreCmdId are both the slot index, not a value read from
                     // the item.
-                    Alltext_GTCMD += string.Format("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
+                    Alltext_GTCMD += XmlFormat("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
                                                  i,
                                                  i,
                                                  item.Mode,
@@ -472,7 +474,7 @@ namespace GL300MT
                 {
                     // An empty slot is written with mode 0 and an empty command string, so every
                     // index still appears.
-                    Alltext_GTCMD += string.Format("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
+                    Alltext_GTCMD += XmlFormat("GTCMD{0}=\"{1}\" Mode{0}=\"{2}\" StoreCmdId{0}=\"{3}\" CommandString{0}=\"{4}\" ",
                                                  i,
                                                  i,
                                                  0,
@@ -494,7 +496,7 @@ namespace GL300MT
                     {
                         // Group ID is the slot index. The four masks are written in upper-case
                         // hex, and the other values in decimal.
-                        Alltext_GTUDF += string.Format("GTUDF{0}=\"{1}\" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" DebounceTime{0}=\"{4}\" InzizoMask{0}=\"{5}\"   OutzizoMask{0}=\"{6}\" InputIdMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\"  StocmdAck{0}=\"{9}\" ",
+                        Alltext_GTUDF += XmlFormat("GTUDF{0}=\"{1}\" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" DebounceTime{0}=\"{4}\" InzizoMask{0}=\"{5}\"   OutzizoMask{0}=\"{6}\" InputIdMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\"  StocmdAck{0}=\"{9}\" ",
                                               i, i, READDATA_GTUDF_ITME_LIST[i].mode, i, READDATA_GTUDF_ITME_LIST[i].debounce,
                                              READDATA_GTUDF_ITME_LIST[i].Inzizo_mask.ToString("X"),
                                              READDATA_GTUDF_ITME_LIST[i].Outzizo_mask.ToString("X"),
@@ -506,7 +508,7 @@ namespace GL300MT
                     {
                         // An empty slot is written with all values 0, keeping one attribute group
                         // per index.
-                        Alltext_GTUDF += string.Format("GTUDF{0}=\"{1}\" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" DebounceTime{0}=\"{4}\" InzizoMask{0}=\"{5}\"   OutzizoMask{0}=\"{6}\" InputIdMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\"  StocmdAck{0}=\"{9}\" ",
+                        Alltext_GTUDF += XmlFormat("GTUDF{0}=\"{1}\" Mode{0}=\"{2}\" GroupId{0}=\"{3}\" DebounceTime{0}=\"{4}\" InzizoMask{0}=\"{5}\"   OutzizoMask{0}=\"{6}\" InputIdMask{0}=\"{7}\" StocmdIdMask{0}=\"{8}\"  StocmdAck{0}=\"{9}\" ",
                                                  i, i, 0, i, 0,0,0,0,0,0);
                     }
                 }
@@ -516,7 +518,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTUPC" >
-            sw.WriteLine(string.Format("<Command Type=\"GTUPC\" MaxDownloadRetry=\"{0}\" DownloadTimeout=\"{1}\" DownloadProtocol=\"{2}\"  ReportEnable=\"{3}\" UpdateInterval=\"{4}\" DownloadURL=\"{5}\" Mode=\"{6}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTUPC\" MaxDownloadRetry=\"{0}\" DownloadTimeout=\"{1}\" DownloadProtocol=\"{2}\"  ReportEnable=\"{3}\" UpdateInterval=\"{4}\" DownloadURL=\"{5}\" Mode=\"{6}\" />",
                                        NUD_MaxDownloadRetry_GB_GTUPC_BasicSetting.Value,
                                        NUD_DownloadTimeout_GB_GTUPC_BasicSetting.Value,
                                        CB_DownloadProtocol_GB_GTUPC_BasicSetting.SelectedIndex,
@@ -538,7 +540,7 @@ namespace GL300MT
                     intMask |= (1 << i);
                 }
             }
-            sw.WriteLine(string.Format("<Command Type=\"GTPDS\" Mode=\"{0}\" Mask=\"{1}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTPDS\" Mode=\"{0}\" Mask=\"{1}\" />",
                                        CB_Mode_GB_GTPDS_MainSettings.SelectedIndex,
                                        intMask.ToString("X")
                                       ));
@@ -547,7 +549,7 @@ namespace GL300MT
 
             #region <Command Type="GTMSA">
 
-            sw.WriteLine(string.Format("<Command Type=\"GTMSA\" Mode=\"{0}\" SendLastPosition=\"{1}\" Sensitivity=\"{2}\" AlarmTimeout=\"{3}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTMSA\" Mode=\"{0}\" SendLastPosition=\"{1}\" Sensitivity=\"{2}\" AlarmTimeout=\"{3}\" />",
                                        CB_Mode_GB_GTMSA_BasicSettings.SelectedIndex,
                                        CB_SendLastPosition_GB_GTMSA_BasicSettings.Checked ? 1 : 0,
                                        NUD_Sensitivity_GB_GTMSA_BasicSettings.Value,
@@ -557,7 +559,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTGAM" >
-            sw.WriteLine(string.Format("<Command Type=\"GTGAM\" Mode=\"{0}\" SpeedMode=\"{1}\" MotionThres=\"{2}\" MotionTime=\"{3}\"  MotionlessTime=\"{4}\"  GPSTimeout=\"{5}\"/>",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTGAM\" Mode=\"{0}\" SpeedMode=\"{1}\" MotionThres=\"{2}\" MotionTime=\"{3}\"  MotionlessTime=\"{4}\"  GPSTimeout=\"{5}\"/>",
                                       CB_MODE_GTGAM.SelectedIndex,
                                       CB_SPEEDMODE_GTGAM.SelectedIndex,
                                       NUD_THRES_GTGAM.Value,
@@ -568,7 +570,7 @@ namespace GL300MT
             #endregion
 
             #region <Command Type="GTNTS">
-            sw.WriteLine(string.Format("<Command Type=\"GTNTS\" Enable=\"{0}\" RssiThrehold=\"{1}\" Interval=\"{2}\" Oper1=\"{3}\" Oper2=\"{4}\" Oper3=\"{5}\" GSMinterval=\"{6}\" />",
+            sw.WriteLine(XmlFormat("<Command Type=\"GTNTS\" Enable=\"{0}\" RssiThrehold=\"{1}\" Interval=\"{2}\" Oper1=\"{3}\" Oper2=\"{4}\" Oper3=\"{5}\" GSMinterval=\"{6}\" />",
                                        CB_Enable_GB_GTNTS_MainSettings.Checked ? 1 : 0,
                                        NUD_RssiThrehold_GB_GTNTS_MainSettings.Value,
                                        NUD_Interval_GB_GTNTS_MainSettings.Value,
@@ -583,9 +585,13 @@ namespace GL300MT
             // The root is closed after the last command, so any new command must be written above
             // this line.
             sw.WriteLine("</Commands>");
-            // The XML file is closed here, before the second file is opened. An exception thrown
-            // earlier leaves the writer unclosed.
-            sw.Close();
+            }
+            finally
+            {
+                // The XML file is closed here, before the second file is opened, also when a
+                // write throws.
+                sw.Close();
+            }
 
 
             //2.
@@ -690,6 +696,19 @@ namespace GL300MT
             new GVMessageBox("Saving all configuration is successful!", Program.SOFTWARE_NAME, true).ShowDialog();
 
 
+        }
+
+        /// <summary>
+        /// string.Format for the attributes of the configuration file, with each value escaped for
+        /// an XML attribute.
+        /// </summary>
+        private static string XmlFormat(string format, params object[] args)
+        {
+            for (int i = 0; i < args.Length; i++)
+            {
+                args[i] = System.Security.SecurityElement.Escape(Convert.ToString(args[i]));
+            }
+            return string.Format(format, args);
         }
     }
 }

@@ -50,11 +50,14 @@ namespace GL300MT
         private void TTSMI_Diagnosis_Click(object sender, EventArgs e)
         {
             // The main receive handler is detached while the modal diagnosis dialog is open and
-            // reattached after it closes.
-            spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
+            // reattached after it closes, unless the upgrade page has the port's input.
+            if (spCOM != null)
+                spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
             Diagnosis diagnosis = new Diagnosis();
             diagnosis.ShowDialog();
-            spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
+            diagnosis.Dispose();
+            if (spCOM != null && TC_MainLayout.SelectedTab != TP_UPGRADE)
+                spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
             return;
         }
 
@@ -461,7 +464,9 @@ namespace GL300MT
             TC_MainLayout.SelectedTab = TP_UPGRADE;
             this.SetWindowTitle("Device Upgrade Window");
             // Serial input is routed to the upgrade handler instead of the normal receive handler.
+            if (spCOM == null) return;
             spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(spCOM_DataReceived);
+            spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(upgrade_handle);
             spCOM.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(upgrade_handle);
         }
     }

@@ -400,8 +400,9 @@ namespace GL300MT
             {
                 try
                 {
-                    // The handler is detached before closing, so no receive event runs against a
-                    // port being torn down.
+                    // The close flag and the detached handler keep receive events off a port being
+                    // torn down.
+                    m_IsTryToClosePort = true;
                     spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
 
                     if (spCOM.IsOpen)
@@ -539,6 +540,12 @@ namespace GL300MT
 
         private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            // WMI raises its events on a worker thread; the form is changed on its own thread.
+            if (InvokeRequired)
+            {
+                Invoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e);
+                return;
+            }
             if (FormCS != null)
             {
                 FormCS.RefreshCOMPort();
@@ -568,6 +575,11 @@ namespace GL300MT
 
         private void MEW_WatchCreation_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new EventArrivedEventHandler(MEW_WatchCreation_EventArrived), sender, e);
+                return;
+            }
             if (FormCS != null)
             {
                 FormCS.RefreshCOMPort();

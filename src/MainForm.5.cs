@@ -860,6 +860,13 @@ namespace GL300MT
 
         private void TC_MainLayout_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // Leaving the upgrade page gives the port's input back to the normal receive handler.
+            if (spCOM != null && TC_MainLayout.SelectedTab != TP_UPGRADE)
+            {
+                spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(upgrade_handle);
+                spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(spCOM_DataReceived);
+                spCOM.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(spCOM_DataReceived);
+            }
             // The first tab and the upgrade tab show no command region, so no command preview is
             // built for them.
             if (TC_MainLayout.SelectedIndex == 0)

@@ -91,11 +91,10 @@ namespace GL300MT
                             CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex = int.Parse(bs[5]);
                             CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex = int.Parse(bs[7]);
                             TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = bs[8];
-                            // Unlike GTSRI, these port fields have no empty check, so an empty
-                            // port throws here.
-                            NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = (decimal)int.Parse(bs[9]);
+                            // As in GTSRI, an empty port field shows as 0.
+                            NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = bs[9] == "" ? 0 : (decimal)int.Parse(bs[9]);
                             TB_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = bs[10];
-                            NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = (decimal)int.Parse(bs[11]);
+                            NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = bs[11] == "" ? 0 : (decimal)int.Parse(bs[11]);
                             TB_SMSGateway_GB_GTQSS_OtherSetting.Text = bs[12];
                             NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = (decimal)int.Parse(bs[13]);
                             CB_SACKEnable_GB_GTQSS_OtherSetting.SelectedIndex = int.Parse(bs[14]);
@@ -134,10 +133,8 @@ namespace GL300MT
                             NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value = (decimal)int.Parse(bs[15]);
 
                             int LocationRequestMask = Convert.ToInt32(bs[16], 16);
-                            // Only bit 1 (0x02) of this hex mask is read. It can only check item
-                            // 0, never clear it, so a previous check survives a reply with the bit
-                            // unset.
-                            if ((LocationRequestMask & 0x02) == 0x02) CLB_LocationRequestMask_GB_GTCFG_MaskSettings.SetItemChecked(0, true);
+                            // Only bit 1 (0x02) of this hex mask is read; it checks or clears item 0.
+                            CLB_LocationRequestMask_GB_GTCFG_MaskSettings.SetItemChecked(0, (LocationRequestMask & 0x02) == 0x02);
                             CB_ExpiryEnable_GB_GTCFG_WorkingStatus.Checked = int.Parse(bs[17]) > 0;
                             TB_ExpiryTime_GB_GTCFG_WorkingStatus.Text = bs[18];
                             CHECK_AGPSENABLE_GTCFG.Checked = int.Parse(bs[19]) > 0;

@@ -67,6 +67,7 @@ namespace GL300MT
                     CB_MaskChoice_BaseChoice.SelectedIndex = 0;
                     LB_SingleATcommand_GB_GTRTO_BasicSetting.Visible = true;
                     CB_SingleConfigurationCommand_GB_GTRTO_BasicSetting.Visible = true;
+                    CB_MaskChoice_BaseChoice.Visible = true;
                     panel79.Visible = true;
                     GB_GTRTO_BasicSetting.Height = 145;
 
@@ -267,6 +268,9 @@ namespace GL300MT
                 return;
             }
 
+            // Entries left by an earlier batch would never reply, so the total starts from this one.
+            dicCommands.Clear();
+
             // Removing before adding keeps exactly one subscription, even when the button is
             // pressed again before a previous batch has finished. Removing a handler that is not
             // attached does nothing.
@@ -389,6 +393,9 @@ namespace GL300MT
                 return;
             }
 
+            // Entries left by an earlier batch would never reply, so the total starts from this one.
+            dicCommands.Clear();
+
             // Removing before adding keeps exactly one subscription.
             OnExecuteATCommand -= MainForm_OnExecuteATCommand_CMD;
             OnExecuteATCommand += MainForm_OnExecuteATCommand_CMD;
@@ -494,6 +501,9 @@ namespace GL300MT
                 return;
             }
 
+            // Entries left by an earlier batch would never reply, so the total starts from this one.
+            dicCommands.Clear();
+
             // Removing before adding keeps exactly one subscription.
             OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
             OnExecuteATCommand += MainForm_OnExecuteATCommand4;
@@ -596,6 +606,9 @@ namespace GL300MT
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+
+            // Entries left by an earlier batch would never reply, so the total starts from this one.
+            dicCommands.Clear();
 
             OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
             OnExecuteATCommand += MainForm_OnExecuteATCommand3;
@@ -787,7 +800,7 @@ namespace GL300MT
                  return;
               }
 
-              // Unlike the other batches, this one starts from an empty dictionary, so entries
+              // Like the other batches, this one starts from an empty dictionary, so entries
               // left over from an earlier run are not counted in this total.
               dicCommands.Clear();
 

@@ -159,7 +159,7 @@ namespace GL300MT
                     TSSB_ExecuteAll.Tag = "SENDALL";
                     // Only these tabs disable the single-command button; the end handler
                     // re-enables it in any case.
-                    if (TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB" || TC_MainLayout.SelectedTab.Text == "GTMON")
+                    if (TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB" || TC_MainLayout.SelectedTab.Text == "GTMON" || TC_MainLayout.SelectedTab.Text == "GTCMD" || TC_MainLayout.SelectedTab.Text == "GTUDF")
                         btnExecuteCmd.Enabled = false;
                     bBATExecuting = true;
                     iTotalExecutiveCommandCounter = dicCommands.Count;

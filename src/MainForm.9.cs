@@ -237,8 +237,7 @@ namespace GL300MT
                                 {
                                     int locationRequestMask = Convert.ToInt32(node.Attributes["LocationRequestMask"].Value, 16);
                                     CheckedListBox.ObjectCollection CB1 = CLB_LocationRequestMask_GB_GTCFG_MaskSettings.Items;
-                                    if ((locationRequestMask & 0x02) == 0x02)
-                                        CLB_LocationRequestMask_GB_GTCFG_MaskSettings.SetItemChecked(0, true);
+                                    CLB_LocationRequestMask_GB_GTCFG_MaskSettings.SetItemChecked(0, (locationRequestMask & 0x02) == 0x02);
                                 }
                                 if (node.Attributes["BatterySwitchPowerOn"] != null)
                                 {

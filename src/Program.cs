@@ -56,7 +56,7 @@ namespace GL300MT
                     if (int.Parse(Program.FIRMWARE_AVer[i]) > int.Parse(aVer))
                     {
                         bHigher = false;
-                        break;
+                        continue;
                     }
                     else if (int.Parse(Program.FIRMWARE_AVer[i]) == int.Parse(aVer))
                     {
@@ -64,23 +64,23 @@ namespace GL300MT
                         if (int.Parse(Program.FIRMWARE_VVer[i]) > int.Parse(vVer))
                         {
                             bHigher = false;
-                            break;
+                            continue;
                         }
                         else
                         {
                             bHigher = true;
-                            break;
+                            continue;
                         }
                     }
                     else
                     {
                         bHigher = true;
-                        break;
+                        continue;
                     }
                 }
             }
             // Reaching here always means false; only an exact match returns true. bHigher is
-            // decided by the first entry with the same hardware info and stays false when no entry
+            // decided by the last entry with the same hardware info and stays false when no entry
             // shares it.
             return false;
         }
@@ -297,9 +297,9 @@ namespace GL300MT
 
             ATCommand atc = Queue_ATCs.Dequeue();
             atc.SendTime = DateTime.Now.ToString();
-            // This replaces the row built in ExecuteCmd. Being a new object, the Contains check
-            // never finds it, so a re-executed command appears again as a separate log row.
-            ListViewItem lvi_execCmd = new ListViewItem(new string[] { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result });
+            // This replaces the row built in ExecuteCmd. A re-executed command keeps its row in the
+            // log, which the Contains check then finds.
+            ListViewItem lvi_execCmd = atc.bReExecute ? (ListViewItem)atc.Obj : new ListViewItem(new string[] { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result });
             lvi_execCmd.Tag = atc;
             atc.Obj = lvi_execCmd;
             if (!LV_ATLog.Items.Contains((ListViewItem)atc.Obj))

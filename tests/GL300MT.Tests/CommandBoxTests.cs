@@ -112,7 +112,10 @@ namespace GL300MT.Tests
             {
                 TextBox command = h.Get<TextBox>("TB_Command");
                 h.Open("GTRTO");
+                // Another sub-command hides the mask choice; sub-command 2 shows it again.
+                h.Get<ComboBox>("CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 0;
                 h.Get<ComboBox>("CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 2;
+                Assert.True(h.Get<ComboBox>("CB_MaskChoice_BaseChoice").Visible);
                 h.Get<ComboBox>("CB_MaskChoice_BaseChoice").SelectedIndex = 1;
                 CheckedListBox rto = h.Get<CheckedListBox>("CLB_Mask_GTRTO_MaskSettings");
                 rto.SetItemChecked(17, true);
@@ -137,28 +140,34 @@ namespace GL300MT.Tests
             {
                 h.Connect();
                 List<List<string>> boxes = new List<List<string>>();
+                // Each batch first runs with a wrong password and fails; the next run still completes.
+                Action execute = () =>
+                {
+                    foreach (string password in new[] { "wrong", "gl300" })
+                    {
+                        Program.strPassword = password;
+                        boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
+                        h.Click("btnExecuteCmd_Click");
+                        h.WaitIdle();
+                    }
+                };
 
                 h.Open("GTGEO");
                 h.Get<ComboBox>("CB_GEOID_GB_GTGEO_GeoFenceSetting").SelectedIndex = 3;
                 h.Get<NumericUpDown>("NUD_Radius_GB_GTGEO_GeoFenceSetting").Value = 120;
-                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
-                h.Click("btnExecuteCmd_Click");
-                h.WaitIdle();
+                execute();
 
                 h.Open("GTCMD");
                 h.Get<NumericUpDown>("NUM_StoreCmdId_GTCMD").Value = 5;
                 h.Get<ComboBox>("COB_Mode_GTCMD").SelectedIndex = 1;
                 h.Get<TextBox>("TB_CommandString_GTCMD").Text = "AT+GTRTO=gl300,1,,,,,,,0001$";
-                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
-                h.Click("btnExecuteCmd_Click");
-                h.WaitIdle();
+                execute();
 
                 h.Open("GTUDF");
                 h.Get<NumericUpDown>("NUM_GroupId_GTUDF").Value = 4;
                 h.Get<NumericUpDown>("NUM_DebounceTime_GTUDF").Value = 3;
-                boxes.Add(Harness.Answer<GVMessageBox>(f => f.Close()));
-                h.Click("btnExecuteCmd_Click");
-                h.WaitIdle();
+                execute();
+                Assert.Equal(3, boxes.Count(b => b.Any(t => t.Contains("failed"))));
 
                 h.Open("GTAPN");
                 h.Get<TextBox>("TB_APNMappingTable1_GB_GTAPN_Mainsetting").Text = "460,00,cmnet,user,pw";

@@ -43,13 +43,28 @@ namespace GL300MT.Tests
             {
                 h.Connect();
                 Assert.True(h.Get<ToolStripButton>("TSB_WarningCount").Visible);
+
+                // Once the table lists that version second for the same hardware, it is known.
+                try
+                {
+                    Program.FIRMWARE_AVer[1] = "01";
+                    Program.FIRMWARE_VVer[1] = "09";
+                    Program.FIRMWARE_MInfo[1] = "_4130(MISS)";
+                    h.Connect();
+                    Assert.False(h.Get<ToolStripButton>("TSB_WarningCount").Visible);
+                }
+                finally
+                {
+                    Program.FIRMWARE_AVer[1] = Program.FIRMWARE_VVer[1] = Program.FIRMWARE_MInfo[1] = "";
+                }
             }
         }
 
         [Fact]
         public void ReadFillsThePageFromTheReply()
         {
-            using (Harness h = new Harness())
+            // The GTQSS reply here has empty port fields.
+            using (Harness h = new Harness(Harness.DeviceData("GTQSS=internet,,,0,,1,,,,,5551234,0,0")))
             {
                 h.Connect();
                 h.Open("GTDOG");
@@ -64,6 +79,12 @@ namespace GL300MT.Tests
                 // The raw view shows the line sent and the reply.
                 Assert.Contains(">> AT+GTDOG?\"gl300\"", h.RawLog);
                 Assert.Contains("<< +GTDOG:300400,862894020012345,0,60,30", h.RawLog);
+
+                // The fields after an empty port are still filled.
+                h.Open("GTQSS");
+                h.Click("btnRead_Click");
+                h.WaitIdle();
+                Assert.Equal("5551234", h.Get<TextBox>("TB_SMSGateway_GB_GTQSS_OtherSetting").Text);
             }
         }
 
@@ -114,7 +135,7 @@ namespace GL300MT.Tests
 
                 h.Click("TSMI_ReExecute_Click");
                 h.WaitIdle();
-                Assert.Equal(rows + 1, log.Items.Count);
+                Assert.Equal(rows, log.Items.Count);
                 Assert.Equal(2, h.RawLog.Split('\n').Count(l => l.StartsWith(">> AT+GTDOG?")));
 
                 string selected = Path.GetTempFileName() + ".txt", all = Path.GetTempFileName() + ".txt";
@@ -137,7 +158,7 @@ namespace GL300MT.Tests
                 log.SelectedItems.Clear();
                 log.Items[0].Selected = true;
                 h.Click("TSMI_Delete_Click");
-                Assert.Equal(rows, log.Items.Count);
+                Assert.Equal(rows - 1, log.Items.Count);
                 h.Click("TSMI_DeleteAll_Click");
                 Assert.Empty(log.Items);
             }

@@ -89,7 +89,13 @@ namespace GL300MT.Tests
             {
                 h.Connect();
                 FillPages(h, 1);
+                // Characters that XML escapes read back as typed.
+                h.Open("GTBSI");
+                h.Get<TextBox>("TB_APN_GB_GTBSI_GPRSSetting").Text = "a\"b&c<d";
                 saved = Commands(h);
+                // The firmware table is written as a list of its filled entries.
+                Assert.Equal("A", h.Call("StringArrayToString", (object)new[] { "A" }));
+                Assert.Equal("A,B,C", h.Call("StringArrayToString", (object)new[] { "A", "B", "C" }));
                 Harness.AnswerFile(file);
                 Harness.Answer<GVMessageBox>(d => d.Close());
                 h.Click("TSB_SaveAllConfiguration_Click");

@@ -205,8 +205,8 @@ namespace WinProtocol.Protocols
 
 		public override int GetHashCode()
 		{
-			// Not based on the text, so equal sentences may have different hash codes.
-			return base.GetHashCode();
+			// Based on the text, as Equals is, so equal sentences have equal hash codes.
+			return ToString().GetHashCode();
 		}
 
 		private void m_MakeFields()
@@ -919,15 +919,18 @@ namespace WinProtocol.Protocols
 								arrSentence = m_cirbuf.ReadAndAppend(iPos + 3, m_arrEndPattern[0], true);
 								if (this.ValidateSentence(arrSentence))
 								{
-									sentence = new Sentence(arrSentence);
+									sentence = CreateSentence(arrSentence);
 									m_bPrefixFound = false;
 									m_cirbuf.Seek((iPos + 3));
+									// The buffer has moved on, so the search ends here.
+									break;
 								}
 								else if (m_cirbuf.UsedLength >= (iPos + 3))
 								{
 									m_cirbuf.Seek((iPos + 3));
 									m_bPrefixFound = false;
 									bRetry = true;
+									break;
 								}
 							}
 						}
