@@ -257,7 +257,7 @@ namespace GL300MT
                     case 3:     /* send handshake string; baudrate to 115200; wait handshake OK */
                         // The baud rate is changed by closing and reopening the port. The 200 ms
                         // pause comes before the first handshake write at the new rate.
-                        spCOM.Close();
+                        CloseComPort();
                         spCOM.BaudRate = 115200;
                         spCOM.Open();
                         System.Threading.Thread.Sleep(200);
@@ -287,7 +287,7 @@ namespace GL300MT
                         // Setting state 0 first makes upgrade_handle ignore any incoming bytes and
                         // stops the timer restart below.
                         upgrade_state = 0;
-                        spCOM.Close();
+                        CloseComPort();
                         spCOM.BaudRate = 9600;
                         spCOM.Open();
                         BTN_START_MAINFORM.Enabled = true;
@@ -311,7 +311,7 @@ namespace GL300MT
                         break;
                     case 8:     /* fail; baudrate to 9600 */
                         upgrade_state = 0;
-                        spCOM.Close();
+                        CloseComPort();
                         spCOM.BaudRate = 9600;
                         spCOM.Open();
                         BTN_START_MAINFORM.Enabled = true;

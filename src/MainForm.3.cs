@@ -420,7 +420,7 @@ namespace GL300MT
                 {
                     // This is in finally, so the port is closed and the reference cleared even if
                     // discarding the buffers throws.
-                    spCOM.Close();
+                    CloseComPort();
                     spCOM = null;
                 }
 
@@ -438,6 +438,19 @@ namespace GL300MT
                 // Also empties the pending command queue.
                 TSMI_ClearQueue_Click(null, null);
             }
+        }
+
+        /// <summary>
+        /// Closes the port on another thread while this one goes on handling messages, so that a
+        /// receive handler waiting in Invoke for this thread can finish and the close does not wait
+        /// on it forever.
+        /// </summary>
+        private void CloseComPort()
+        {
+            Thread closer = new Thread(spCOM.Close);
+            closer.Start();
+            while (!closer.Join(10))
+                Application.DoEvents();
         }
 
         public void OpenCommPort_delegate(string portName, string baudRate, bool bStartup)

@@ -48,6 +48,13 @@ namespace GL300MT.Tests
                 h.Click("TSMI_ConnectionSetting_Click");
                 h.WaitIdle();
                 Assert.True(h.Form.spCOM.IsOpen);
+
+                // The toolbar button disconnects while the device is still answering a read.
+                h.Open("GTCMD");
+                h.Click("btnRead_Click");
+                Harness.WaitFor(() => h.RawLog.Contains("+GTCMD"), 20000);
+                h.Click("TSB_SwitchConnection_Click");
+                Assert.Null(h.Form.spCOM);
             }
         }
 
