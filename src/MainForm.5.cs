@@ -863,9 +863,9 @@ namespace GL300MT
             // Leaving the upgrade page gives the port's input back to the normal receive handler.
             if (spCOM != null && TC_MainLayout.SelectedTab != TP_UPGRADE)
             {
-                spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(upgrade_handle);
-                spCOM.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(spCOM_DataReceived);
-                spCOM.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(spCOM_DataReceived);
+                spCOM.DataReceived -= new SerialDataReceivedEventHandler(upgrade_handle);
+                spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
+                spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
             }
             // The first tab and the upgrade tab show no command region, so no command preview is
             // built for them.
