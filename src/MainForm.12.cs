@@ -96,7 +96,7 @@ namespace GL300MT
             else if (upgrade_state != 0)
             {
                 receivedBytes = spCOM.BytesToRead;
-                spCOM.Read(receive_buf, uart_receive_counter, receivedBytes);
+                receivedBytes = spCOM.Read(receive_buf, uart_receive_counter, receivedBytes);
                 uart_receive_counter += receivedBytes;
                 // When the buffer comes within 1000 bytes of its end, writing starts over at index
                 // 0 and older bytes are overwritten.
