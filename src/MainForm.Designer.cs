@@ -890,16 +890,16 @@ namespace GL300MT
             label344 = new System.Windows.Forms.Label();
             NUD_VERSION_GTFVR = new GV200MT.Component.AdvanceNumericUpDown();
             TB_NAME_GTFVR = new System.Windows.Forms.TextBox();
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
-            InitializeComponentPart10();
-            InitializeComponentPart11();
+            InitializeMenusAndToolbar();
+            InitializeWelcome();
+            InitializeSriBsiCfgPinPages();
+            InitializeDogTmaFriPages();
+            InitializeRtoGeoSpdDisDatOutPages();
+            InitializeNmdFksWltGlmSfmPages();
+            InitializeNtsMonOwhTemCmdUdfPages();
+            InitializeUdfUpcJdcPdsApnPages();
+            InitializeMsaGamLwmFvrUpgradePages();
+            ResumeComponentLayout();
         }
     }
 }

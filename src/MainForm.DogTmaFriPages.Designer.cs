@@ -9,7 +9,7 @@ namespace GL300MT
     {
         
 
-        private void InitializeComponentPart5()
+        private void InitializeDogTmaFriPages()
         {
             //
             // CB_PINChecking_GB_GTPIN_BasicSetting

@@ -7,7 +7,7 @@ namespace GL300MT
 {
     public partial class MainForm : Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeMenusAndToolbar()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.label341 = new System.Windows.Forms.Label();

@@ -11,7 +11,7 @@ namespace GL300MT
 
     partial class MainForm
     {
-        private void InitializeComponentPart10() {
+        private void InitializeMsaGamLwmFvrUpgradePages() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.TB_APNMappingTable1_GB_GTAPN_Mainsetting.Name = "TB_APNMappingTable1_GB_GTAPN_Mainsetting";
             this.TB_APNMappingTable1_GB_GTAPN_Mainsetting.Size = new System.Drawing.Size(999, 21);

@@ -15,7 +15,7 @@ namespace GL300MT
         /// Sets layout and ranges for the GTNMD, GTFKS, GTWLT and GTGLM tabs; every control must
         /// already exist.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeNmdFksWltGlmSfmPages()
         {
             panel42.Size = new System.Drawing.Size(950, 44);
             panel42.TabIndex = 0;

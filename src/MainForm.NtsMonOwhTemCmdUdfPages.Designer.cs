@@ -3,7 +3,7 @@ namespace GL300MT
 {
     partial class MainForm
     {
-        private void InitializeComponentPart8()
+        private void InitializeNtsMonOwhTemCmdUdfPages()
         {
             this.collapsableGroup7.Controls.Add(this.label136);
             this.collapsableGroup7.Controls.Add(this.label137);

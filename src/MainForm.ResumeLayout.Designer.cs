@@ -3,7 +3,7 @@ namespace GL300MT
     public partial class MainForm : System.Windows.Forms.Form
     {
         #region WinForm自动生成的代码
-        private void InitializeComponentPart11()
+        private void ResumeComponentLayout()
         {
 			this.panel51.ResumeLayout(false);
 			this.panel51.PerformLayout();

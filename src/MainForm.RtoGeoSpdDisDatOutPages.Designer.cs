@@ -6,7 +6,7 @@ namespace GL300MT
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRtoGeoSpdDisDatOutPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.PL_Mode_GB_GTFRI_BasicSetting.Visible = false;

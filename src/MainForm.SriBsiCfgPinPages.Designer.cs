@@ -5,7 +5,7 @@ namespace GL300MT
         /// <summary>
         /// Lays out the GTSRI, GTBSI, GTCFG and GTPIN pages.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSriBsiCfgPinPages()
         {
             //
             // TP_GTSRI

@@ -2,7 +2,7 @@ namespace GL300MT
 {
     public partial class MainForm
     {
-        private void InitializeComponentPart9()
+        private void InitializeUdfUpcJdcPdsApnPages()
         {
             this.CB_OutzizoMaskCheckAll_GB_GTUDF.Text = "Check All";
             this.CB_OutzizoMaskCheckAll_GB_GTUDF.UseVisualStyleBackColor = true;

@@ -9,7 +9,7 @@ namespace GL300MT
         /// <summary>
         /// Controls must already exist; Top-docked groups stack in reverse Add order.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeWelcome()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.XPP_Welcome.BackColor = System.Drawing.SystemColors.Window;
