@@ -207,7 +207,7 @@ namespace GL300MT
 
         #region upgrade members
         int send_count = 0;
-        int upgrade_state = 0;
+        int upgrade_state = UPGRADE_NONE;
         private bool cmd_status = true;
         byte[] handshake = new byte[100];
         byte[] receive_buf = new byte[8192];

@@ -89,11 +89,11 @@ namespace GL300MT
         private void upgrade_handle(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
             int receivedBytes;
-            if (upgrade_state == 1 || upgrade_state == 2)
+            if (upgrade_state == UPGRADE_CHECKPASSWORD || upgrade_state == UPGRADE_RESET)
             {
                 receive_str += spCOM.ReadExisting();
             }
-            else if (upgrade_state != 0)
+            else if (upgrade_state != UPGRADE_NONE)
             {
                 receivedBytes = spCOM.BytesToRead;
                 receivedBytes = spCOM.Read(receive_buf, uart_receive_counter, receivedBytes);
@@ -107,7 +107,7 @@ namespace GL300MT
             }
 
             UpgradeRecv(null);
-            if (upgrade_state == 5) UpgradeSend(null);
+            if (upgrade_state == UPGRADE_PACKET) UpgradeSend(null);
             else this.Invoke(new Action(() => { baudrate_timer.Start(); }));
         }
 
@@ -124,25 +124,25 @@ namespace GL300MT
             {
                 switch (upgrade_state)
                 {
-                    case 1:
+                    case UPGRADE_CHECKPASSWORD:
                         if (receive_str.Contains("OK"))
                         {
-                            upgrade_state = 2;
+                            upgrade_state = UPGRADE_RESET;
                             receive_str = "";
                             Upgrade_Timer.Stop();
                             cmd_status = true;
                         }
                         break;
-                    case 2:
+                    case UPGRADE_RESET:
                         if (receive_str.Contains("mcu_jump_to_bootloader"))
                         {
-                            upgrade_state = 3;
+                            upgrade_state = UPGRADE_HANDSHAKE;
                             receive_str = "";
                             Upgrade_Timer.Stop();
                             cmd_status = true;
                         }
                         break;
-                    case 3:     /* wait handshake OK(wait baudrate) */
+                    case UPGRADE_HANDSHAKE:     /* wait handshake OK(wait baudrate) */
                         // Advances only when the first 0x33 that has at least 100 received bytes
                         // after it is followed by 100 consecutive 0x33 bytes. For example, a first
                         // 0x33 at index 5 needs a counter of at least 105.
@@ -151,30 +151,30 @@ namespace GL300MT
                             int k = 0;
                             for (int p = 0; p < uart_receive_counter; p++)
                             {
-                                if (receive_buf[p] == 0x33 && p + 100 <= uart_receive_counter)
+                                if (receive_buf[p] == ACK && p + 100 <= uart_receive_counter)
                                 {
                                     for (int q = p; q < p + 100; q++)
                                     {
-                                        if (receive_buf[q] == 0x33) k++;
+                                        if (receive_buf[q] == ACK) k++;
                                     }
                                     break;
                                 }
                             }
                             if (k == 100)
                             {
-                                upgrade_state = 4;
+                                upgrade_state = UPGRADE_WAITREADY;
                                 uart_receive_counter = 0;
                                 Upgrade_Timer.Stop();
                                 cmd_status = true;
                             }
                         }
                         break;
-                    case 4:     /* wait the first 0x33 */
+                    case UPGRADE_WAITREADY:     /* wait the first 0x33 */
                         // States 4 to 6 look only at the start of the buffer, because the counter
                         // is reset to 0 after each step so each reply lands at index 0.
-                        if (receive_buf[0] == 0x33)
+                        if (receive_buf[0] == ACK)
                         {
-                            upgrade_state = 5;
+                            upgrade_state = UPGRADE_PACKET;
                             uart_receive_counter = 0;
                             Upgrade_Timer.Stop();
                             // Blocks the UI thread for 200 ms before the first packet is sent.
@@ -182,8 +182,8 @@ namespace GL300MT
                             cmd_status = true;
                         }
                         break;
-                    case 5:     /* receive; receive 0x33 then send another */
-                        if (receive_buf[0] == 0x33)
+                    case UPGRADE_PACKET:     /* receive; receive 0x33 then send another */
+                        if (receive_buf[0] == ACK)
                         {
                             uart_receive_counter = 0;
                             Upgrade_Timer.Stop();
@@ -197,30 +197,30 @@ namespace GL300MT
                                 // at offsets 5 and 6.
                                 if (CB_UPGRADEMODE_MAINFORM.SelectedIndex == 0)
                                 {
-                                    upgrade_state = 7;
+                                    upgrade_state = UPGRADE_END;
                                 }
                                 else
                                 {
-                                    upgrade_state = 6;
+                                    upgrade_state = UPGRADE_ERASEFLASH;
                                     LB_RESULT_MAINFORM.Text = "Please wait for seconds";
                                     LB_RESULT_MAINFORM.ForeColor = Color.Blue;
                                 }
                             }
                         }
                         break;
-                    case 6:
-                        if (receive_buf[0] == 0x33 || (receive_buf[5] == 0x4F && receive_buf[6] == 0x4B))
+                    case UPGRADE_ERASEFLASH:
+                        if (receive_buf[0] == ACK || (receive_buf[5] == 0x4F && receive_buf[6] == 0x4B))
                         {
-                            upgrade_state = 7;
+                            upgrade_state = UPGRADE_END;
                             uart_receive_counter = 0;
                             Upgrade_Timer.Stop();
                             cmd_status = true;
                         }
                         break;
-                    case 7:     /* finished */
+                    case UPGRADE_END:     /* finished */
                         cmd_status = true;
                         break;
-                    case 8:     /* timeout */
+                    case UPGRADE_FAIL:     /* timeout */
                         cmd_status = true;
                         break;
                     default:
@@ -244,17 +244,17 @@ namespace GL300MT
                 if (!cmd_status) return; else cmd_status = false;
                 switch (upgrade_state)
                 {
-                    case 1:
+                    case UPGRADE_CHECKPASSWORD:
                         Upgrade_Timer.Interval = 200;
                         send_count = 50;
                         spCOM.WriteLine(string.Format("AT+GTBSI?\"{0}\"\r", Program.strPassword));
                         break;
-                    case 2:
+                    case UPGRADE_RESET:
                         Upgrade_Timer.Interval = 2000;
                         send_count = 1;
                         spCOM.WriteLine("AT+QFCT=0803\r");
                         break;
-                    case 3:     /* send handshake string; baudrate to 115200; wait handshake OK */
+                    case UPGRADE_HANDSHAKE:     /* send handshake string; baudrate to 115200; wait handshake OK */
                         // The baud rate is changed by closing and reopening the port. The 200 ms
                         // pause comes before the first handshake write at the new rate.
                         CloseComPort();
@@ -265,11 +265,11 @@ namespace GL300MT
                         send_count = 300;
                         spCOM.Write(handshake, 0, 100);
                         break;
-                    case 4:     /* wait 0x33 */
+                    case UPGRADE_WAITREADY:     /* wait 0x33 */
                         Upgrade_Timer.Interval = 15000;
                         send_count = 1;
                         break;
-                    case 5:     /* send data package */
+                    case UPGRADE_PACKET:     /* send data package */
                         Upgrade_Timer.Interval = 500;
                         send_count = 1;
                         // Each packet in the file starts with a two-byte big-endian payload
@@ -279,14 +279,14 @@ namespace GL300MT
                         spCOM.Write(file_buf, file_current_pointer, bytesToSend + 2);
                         file_current_pointer += (bytesToSend + 2);
                         break;
-                    case 6:
+                    case UPGRADE_ERASEFLASH:
                         Upgrade_Timer.Interval = 15000;
                         send_count = 1;
                         break;
-                    case 7:     /* success; baudrate to 9600 */
+                    case UPGRADE_END:     /* success; baudrate to 9600 */
                         // Setting state 0 first makes upgrade_handle ignore any incoming bytes and
                         // stops the timer restart below.
-                        upgrade_state = 0;
+                        upgrade_state = UPGRADE_NONE;
                         CloseComPort();
                         spCOM.BaudRate = 9600;
                         spCOM.Open();
@@ -309,8 +309,8 @@ namespace GL300MT
                         startToolStripMenuItem.Enabled = true;
                         tToolStripMenuItem.Enabled = true;
                         break;
-                    case 8:     /* fail; baudrate to 9600 */
-                        upgrade_state = 0;
+                    case UPGRADE_FAIL:     /* fail; baudrate to 9600 */
+                        upgrade_state = UPGRADE_NONE;
                         CloseComPort();
                         spCOM.BaudRate = 9600;
                         spCOM.Open();
@@ -331,7 +331,7 @@ namespace GL300MT
                         break;
                 }
                 // Every non-terminal state rearms the timeout. States 0, 7 and 8 leave it stopped.
-                if (upgrade_state != 7 && upgrade_state != 8 && upgrade_state != 0)
+                if (upgrade_state != UPGRADE_END && upgrade_state != UPGRADE_FAIL && upgrade_state != UPGRADE_NONE)
                 {
                     execute_counter = 0;
                     Upgrade_Timer.Start();
@@ -385,7 +385,7 @@ namespace GL300MT
                 {
                     for (i = 0; i < 100; i++) handshake[i] = 0x50;
                 }
-                upgrade_state = 1;
+                upgrade_state = UPGRADE_CHECKPASSWORD;
                 cmd_status = true;
                 send_count = 0;
                 seconds = 0;
@@ -417,15 +417,15 @@ namespace GL300MT
                 Upgrade_Timer.Stop();
                 // With no reply to the AT command, the upgrade skips the bootloader command and
                 // goes straight to the handshake. Every other timeout is a failure.
-                if (upgrade_state == 1)
+                if (upgrade_state == UPGRADE_CHECKPASSWORD)
                 {
-                    upgrade_state = 3;
+                    upgrade_state = UPGRADE_HANDSHAKE;
                     cmd_status = true;
                     UpgradeSend(null);
                 }
                 else
                 {
-                    upgrade_state = 8;
+                    upgrade_state = UPGRADE_FAIL;
                     // Sets cmd_status in state 8 so the following UpgradeSend runs the failure
                     // branch.
                     UpgradeRecv(null);
@@ -434,9 +434,9 @@ namespace GL300MT
             }
             else
             {
-                if (upgrade_state == 1)
+                if (upgrade_state == UPGRADE_CHECKPASSWORD)
                     spCOM.WriteLine(string.Format("AT+GTBSI?\"{0}\"\r", Program.strPassword));
-                else if (upgrade_state == 3)
+                else if (upgrade_state == UPGRADE_HANDSHAKE)
                     spCOM.Write(handshake, 0, 100);
             }
         }
@@ -445,7 +445,7 @@ namespace GL300MT
         {
             seconds++;
             LB_TIME_MAINFORM.Text = "Time: " + seconds.ToString() + "s";
-            if (upgrade_state == 5)
+            if (upgrade_state == UPGRADE_PACKET)
             {
                 PGB_DOWNLOAD_MAINFORM.Value = file_current_pointer;
                 // Integer percentage, e.g. pointer 5000 of 20000 gives 25%.
