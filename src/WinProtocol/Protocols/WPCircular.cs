@@ -43,9 +43,9 @@ namespace WinProtocol.Protocols
 		internal Sentence(
 			byte[] arrData)
 		{
-			this.m_strData = (string) null;
-			this.m_arrData = (byte[]) null;
-			this.m_strArrFields = (string[]) null;
+			this.m_strData = null;
+			this.m_arrData = null;
+			this.m_strArrFields = null;
 			this.m_arrDelimiters = new char[3]
 			{
 				',',
@@ -89,7 +89,7 @@ namespace WinProtocol.Protocols
 		protected Sentence(
 			byte[] arrData,
 			char[] arrDelimiters)
-			: this(arrData, arrDelimiters, (string[]) null)
+			: this(arrData, arrDelimiters, null)
 		{
 		}
 
@@ -262,7 +262,7 @@ namespace WinProtocol.Protocols
 					int escapeLength = 0;
 					for (i = 1; i < 6 && index + i < m_arrData.Length; i++)
 					{
-						b = (byte) m_arrData[index + i];
+						b = m_arrData[index + i];
 						if (b == '}')
 						{
 							if (escapeLength > m_arrData.Length - (index + i + 1))
@@ -431,8 +431,8 @@ namespace WinProtocol.Protocols
 			{
 				new byte[2]
 				{
-					(byte) 13,
-					(byte) 10
+					13,
+					10
 				}
 			};
 			this.m_iUsedEndPatternIndex = 0;
@@ -441,11 +441,11 @@ namespace WinProtocol.Protocols
 			{
 				new byte[1]
 				{
-					(byte) 33
+					33
 				},
 				new byte[1]
 				{
-					(byte) 36
+					36
 				}
 			};
 			this.m_bCheckMandatory = true;
@@ -482,8 +482,8 @@ namespace WinProtocol.Protocols
 			{
 				new byte[2]
 				{
-					(byte) 13,
-					(byte) 10
+					13,
+					10
 				}
 			};
 			this.m_iUsedEndPatternIndex = 0;
@@ -492,11 +492,11 @@ namespace WinProtocol.Protocols
 			{
 				new byte[1]
 				{
-					(byte) 33
+					33
 				},
 				new byte[1]
 				{
-					(byte) 36
+					36
 				}
 			};
 			this.m_bCheckMandatory = true;
@@ -524,8 +524,8 @@ namespace WinProtocol.Protocols
 			{
 				new byte[2]
 				{
-					(byte) 13,
-					(byte) 10
+					13,
+					10
 				}
 			};
 			this.m_iUsedEndPatternIndex = 0;
@@ -534,11 +534,11 @@ namespace WinProtocol.Protocols
 			{
 				new byte[1]
 				{
-					(byte) 33
+					33
 				},
 				new byte[1]
 				{
-					(byte) 36
+					36
 				}
 			};
 			this.m_bCheckMandatory = true;
@@ -577,8 +577,8 @@ namespace WinProtocol.Protocols
 			{
 				new byte[2]
 				{
-					(byte) 13,
-					(byte) 10
+					13,
+					10
 				}
 			};
 			this.m_iUsedEndPatternIndex = 0;
@@ -587,11 +587,11 @@ namespace WinProtocol.Protocols
 			{
 				new byte[1]
 				{
-					(byte) 33
+					33
 				},
 				new byte[1]
 				{
-					(byte) 36
+					36
 				}
 			};
 			this.m_bCheckMandatory = true;
@@ -627,13 +627,13 @@ namespace WinProtocol.Protocols
 			byte byteAsciiLo)
 		{
 			if (byteAsciiHi >= 97 && byteAsciiHi <= 102)
-				byteAsciiHi -= (byte) 32;
+				byteAsciiHi -= 32;
 			if (byteAsciiLo >= 97 && byteAsciiLo <= 102)
-				byteAsciiLo -= (byte) 32;
+				byteAsciiLo -= 32;
 			// Each nibble maps '0'-'9' to 0-9 and anything else to (c - 'A' + 10) after folding
 			// 'a'-'f' to upper case, so "3F" gives 3*16 + 15 = 63; other characters are not
 			// rejected and give out-of-range nibbles.
-			return (byte) ((int) ((byteAsciiHi < 48 || byteAsciiHi > 57) ? ((int) byteAsciiHi - 65 + 10) : ((int) byteAsciiHi - 48)) * 16 + ((byteAsciiLo < 48 || byteAsciiLo > 57) ? ((int) byteAsciiLo - 65 + 10) : ((int) byteAsciiLo - 48)));
+			return (byte) (((byteAsciiHi < 48 || byteAsciiHi > 57) ? byteAsciiHi - 65 + 10 : byteAsciiHi - 48) * 16 + ((byteAsciiLo < 48 || byteAsciiLo > 57) ? byteAsciiLo - 65 + 10 : byteAsciiLo - 48));
 		}
 
 		/// <summary>
@@ -684,10 +684,10 @@ namespace WinProtocol.Protocols
 				while (!bRet && bLoop)
 				{
 					bLoop = false;
-					index = m_cirbuf.FindData((byte) 123, index);
+					index = m_cirbuf.FindData(123, index);
 					if (index != -1)
 					{
-						indexEscapeEnd = m_cirbuf.FindData((byte) 125, index);
+						indexEscapeEnd = m_cirbuf.FindData(125, index);
 						if (indexEscapeEnd != -1)
 						{
 							// Parsing escape length.
@@ -700,11 +700,11 @@ namespace WinProtocol.Protocols
 								bool bEscapeLengthOK = true;
 								for (int i = 0; i < arrEscapeLength.Length; i++)
 								{
-									int postdecrement = (int) arrEscapeLength[i] - '0';
-									if (postdecrement >= 0 && postdecrement <= 9)
+									int iDigit = arrEscapeLength[i] - '0';
+									if (iDigit >= 0 && iDigit <= 9)
 									{
 										iEscapeLength *= 10;
-										iEscapeLength += postdecrement;
+										iEscapeLength += iDigit;
 									}
 									else
 									{
