@@ -575,10 +575,10 @@ namespace GL300MT
             dicCommands.Clear();
             // Removing a handler that is not attached does nothing, so all six can be detached
             // whatever was subscribed.
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_SendAll);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
             this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
             this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
 

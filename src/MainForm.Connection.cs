@@ -453,9 +453,9 @@ namespace GL300MT
                 Application.DoEvents();
         }
 
-        public void OpenCommPort_delegate(string portName, string baudRate, bool bStartup)
+        public void HangUpComPort(string portName, string baudRate, bool bStartup)
         {
-            delegateUpdateStatus object_delegate = new delegateUpdateStatus(OpenComPort_1);
+            delegateUpdateStatus object_delegate = new delegateUpdateStatus(HangUpComPortInner);
             // Invoke blocks the calling thread until the UI thread has run the method.
             this.Invoke(object_delegate, new object[] { portName, baudRate, bStartup });
             
@@ -464,7 +464,7 @@ namespace GL300MT
         /// <summary>
         /// The arguments are not used here. The port is disposed and the hang-up timer takes over.
         /// </summary>
-        public void OpenComPort_1(object portName, object baudRate, object bStartup)
+        public void HangUpComPortInner(object portName, object baudRate, object bStartup)
         {
             DisposeComPort();
             TIMER_COMHangup.Enabled = true; 

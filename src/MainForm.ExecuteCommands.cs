@@ -344,13 +344,13 @@ namespace GL300MT
         /// Executing status is not final and is never counted. An OK removes the entry; any other
         /// final status leaves it in place, which makes the remaining Count the number of failures.
         /// </summary>
-        private void MainForm_OnExecuteATCommand_UDF(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_UDF(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString())
-                && bSuccess != CommandStatus.Executing)
+                && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -457,13 +457,13 @@ namespace GL300MT
         /// Completion handler for the GTCMD batch. Only final statuses for tracked IDs are counted,
         /// and OK replies are removed from dicCommands.
         /// </summary>
-        private void MainForm_OnExecuteATCommand_CMD(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_CMD(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString())
-                && bSuccess != CommandStatus.Executing)
+                && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -489,7 +489,7 @@ namespace GL300MT
         }
 
         /// <summary>
-        /// Batch write of the GTIOB tab, completed by MainForm_OnExecuteATCommand4.
+        /// Batch write of the GTIOB tab, completed by MainForm_OnExecuteATCommand_IOB.
         /// </summary>
         private void ExecuteGTIOBAll()
         {
@@ -505,8 +505,8 @@ namespace GL300MT
             dicCommands.Clear();
 
             // Removing before adding keeps exactly one subscription.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand4;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_IOB;
+            OnExecuteATCommand += MainForm_OnExecuteATCommand_IOB;
 
             string ret = "";
             if (Program.bEnableSlowClockControl)
@@ -563,13 +563,13 @@ namespace GL300MT
         /// Completion handler for the GTIOB batch. It uses the same counting rule as the other
         /// batch handlers.
         /// </summary>
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString())
-                && bSuccess != CommandStatus.Executing)
+                && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -582,7 +582,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
+                OnExecuteATCommand -= MainForm_OnExecuteATCommand_IOB;
                 if (dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all IOB settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -610,8 +610,8 @@ namespace GL300MT
             // Entries left by an earlier batch would never reply, so the total starts from this one.
             dicCommands.Clear();
 
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
-            OnExecuteATCommand += MainForm_OnExecuteATCommand3;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_GEO;
+            OnExecuteATCommand += MainForm_OnExecuteATCommand_GEO;
 
             string ret = "";
             if (Program.bEnableSlowClockControl)
@@ -677,13 +677,13 @@ namespace GL300MT
         /// <summary>
         /// after execute batch commant, change the state when finish
         /// </summary>
-        void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus status)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString())
-                   && bSuccess != CommandStatus.Executing)
+                   && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -696,7 +696,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
+                OnExecuteATCommand -= MainForm_OnExecuteATCommand_GEO;
                 if (dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all GEO settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();

@@ -11,14 +11,14 @@ namespace GL300MT
 {
     public partial class MainForm : Form
     {
-        private void MainForm_OnExecuteATCommand_GTAPN(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_GTAPN(ATCommand atc, CommandStatus status)
         {
             // Only terminal statuses for commands of this batch count; Executing updates and other
             // commands' events are ignored, so the counter reaches the total once per command.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                     dicCommands.Remove(atc.ID.ToString());
             }
 
@@ -44,7 +44,7 @@ namespace GL300MT
 
         /// <summary>
         /// Write-all: queues every prepared command from dicCommandList and tracks them by ID in
-        /// dicCommands until MainForm_OnExecuteATCommand2 sees them all finish.
+        /// dicCommands until MainForm_OnExecuteATCommand_SendAll sees them all finish.
         /// </summary>
         private void TSSB_ExecuteAll_Click(object sender, EventArgs e)
         {
@@ -59,8 +59,8 @@ namespace GL300MT
                 dicCommands.Clear();
                 // Removing before adding keeps exactly one subscription, so repeated clicks do not
                 // make the handler run twice per event.
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_SendAll);
+                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_SendAll);
                 string cmdID = "";
                 // With slow clock control, sleep is disabled first and re-enabled last, so the
                 // whole batch runs between the two. The first command after it waits 700 ms
@@ -171,12 +171,12 @@ namespace GL300MT
         /// Completion handler for the write-all batch. It mirrors the read handler but also applies
         /// a new GTCFG password once the whole batch has finished.
         /// </summary>
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_SendAll(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     // IndexOf > 0 excludes a match at position 0; the text starts with "AT+", so a
                     // GTCFG command still matches. The flag is set only when that command returned
@@ -198,11 +198,11 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_SendAll);
                 // All related write handlers are removed whether or not they were attached;
                 // removing a delegate that is not subscribed does nothing.
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
                 OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
                 OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
                 OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GTAPN);
@@ -232,7 +232,7 @@ namespace GL300MT
 
         /// <summary>
         /// Read-all: sends a query of the form AT+CMD?"password" for each command, plus the version
-        /// and IMEI reads. MainForm_OnExecuteATCommand tracks completion.
+        /// and IMEI reads. MainForm_OnExecuteATCommand_ReadAll tracks completion.
         /// </summary>
         private void TSB_RealAllConfiguration_Click(object sender, EventArgs e)
         {
@@ -245,8 +245,8 @@ namespace GL300MT
             else
             {
                 dicCommands.Clear();
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
+                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
                 string cmdID = "";
                 if (Program.bEnableSlowClockControl)
                 {
@@ -299,12 +299,12 @@ namespace GL300MT
             }
         }
 
-        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_ReadAll(ATCommand atc, CommandStatus status)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                     dicCommands.Remove(atc.ID.ToString());
             }
 
@@ -316,7 +316,7 @@ namespace GL300MT
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
                 // After reading, the command box shows the refreshed command text for the open
                 // tab, if that tab has an entry in dicCommandList.
                 if (dicCommandList.ContainsKey(TC_MainLayout.SelectedTab.Text))

@@ -1,7 +1,7 @@
 namespace GL300MT
 {
 	/// <summary>
-	/// Despite its name, bSuccess carries a full CommandStatus, not a boolean.
+	/// Reports a queued command's status as it changes.
 	/// </summary>
-	public delegate void UpdateATCommand(ATCommand atc, CommandStatus bSuccess);
+	public delegate void UpdateATCommand(ATCommand atc, CommandStatus status);
 }
