@@ -252,7 +252,7 @@ namespace GL300MT
                     case UPGRADE_RESET:
                         Upgrade_Timer.Interval = 2000;
                         send_count = 1;
-                        spCOM.WriteLine("AT+QFCT=0803\r");
+                        spCOM.WriteLine(DEVICE_RESET_CMD + "\r");
                         break;
                     case UPGRADE_HANDSHAKE:     /* send handshake string; baudrate to 115200; wait handshake OK */
                         // The baud rate is changed by closing and reopening the port. The 200 ms
