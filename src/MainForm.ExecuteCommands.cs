@@ -787,7 +787,7 @@ namespace GL300MT
                 startIndex++;
             } while (startIndex <= endIndex);
 
-            return sb.ToString(); ;
+            return sb.ToString();
         }
 
         private void ExecuteGTAPNALL()
@@ -870,7 +870,7 @@ namespace GL300MT
 
                  // Each page is its own command and is tracked under its own ID with the page
                  // number in the label.
-                 ret = ExecuteCmd(commandText.ToString(), "Write GTAPN" + pageNum.ToString(), CommandType.SingleCommand);
+                 ret = ExecuteCmd(commandText, "Write GTAPN" + pageNum.ToString(), CommandType.SingleCommand);
 
                  if (ret != "")
                  {

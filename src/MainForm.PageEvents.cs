@@ -75,7 +75,7 @@ namespace GL300MT
                     if (command_index_dic[eh.Index] < 64)
                         command_mask_low = command_mask_low | ((ulong)1) << command_index_dic[eh.Index];
                     else
-                        command_mask_high = command_mask_high | (uint)((uint)1 << (command_index_dic[eh.Index] - 64));
+                        command_mask_high = command_mask_high | ((uint)1 << (command_index_dic[eh.Index] - 64));
                 }
                 else
                 {
@@ -84,7 +84,7 @@ namespace GL300MT
                     if (command_index_dic[eh.Index] < 64)
                         command_mask_low = command_mask_low & (~(((ulong)1) << command_index_dic[eh.Index]));
                     else
-                        command_mask_high = command_mask_high & (~(uint)((uint)1 << (command_index_dic[eh.Index] - 64)));
+                        command_mask_high = command_mask_high & (~((uint)1 << (command_index_dic[eh.Index] - 64)));
                 }
             }
             else if (sender.Equals(this.CHECKLB_GEO_GTFVR))
@@ -94,11 +94,11 @@ namespace GL300MT
                 ItemCheckEventArgs eh = (ItemCheckEventArgs)e;
                 if (eh.NewValue == CheckState.Checked)
                 {
-                    geo_mask = geo_mask | (uint)((uint)1 << eh.Index);
+                    geo_mask = geo_mask | ((uint)1 << eh.Index);
                 }
                 else
                 {
-                    geo_mask = geo_mask & (~(uint)((uint)1 << eh.Index));
+                    geo_mask = geo_mask & (~((uint)1 << eh.Index));
                 }
             }
             else if (sender.Equals(this.CHECKLB_GROUP_GTFVR))
@@ -107,11 +107,11 @@ namespace GL300MT
                 ItemCheckEventArgs eh = (ItemCheckEventArgs)e;
                 if (eh.NewValue == CheckState.Checked)
                 {
-                    group_mask = group_mask | (uint)((uint)1 << eh.Index);
+                    group_mask = group_mask | ((uint)1 << eh.Index);
                 }
                 else
                 {
-                    group_mask = group_mask & (~(uint)((uint)1 << eh.Index));
+                    group_mask = group_mask & (~((uint)1 << eh.Index));
                 }
             }
             else if (sender.Equals(this.CHECKLB_STOCMD_GTFVR))
@@ -121,11 +121,11 @@ namespace GL300MT
                 ItemCheckEventArgs eh = (ItemCheckEventArgs)e;
                 if (eh.NewValue == CheckState.Checked)
                 {
-                    stocmd_mask = stocmd_mask | (uint)((uint)1 << eh.Index);
+                    stocmd_mask = stocmd_mask | ((uint)1 << eh.Index);
                 }
                 else
                 {
-                    stocmd_mask = stocmd_mask & (~(uint)((uint)1 << eh.Index));
+                    stocmd_mask = stocmd_mask & (~((uint)1 << eh.Index));
                 }
             }
 

@@ -92,11 +92,11 @@ namespace GL300MT
                             CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex = int.Parse(bs[7]);
                             TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = bs[8];
                             // As in GTSRI, an empty port field shows as 0.
-                            NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = bs[9] == "" ? 0 : (decimal)int.Parse(bs[9]);
+                            NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = bs[9] == "" ? 0 : int.Parse(bs[9]);
                             TB_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = bs[10];
-                            NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = bs[11] == "" ? 0 : (decimal)int.Parse(bs[11]);
+                            NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = bs[11] == "" ? 0 : int.Parse(bs[11]);
                             TB_SMSGateway_GB_GTQSS_OtherSetting.Text = bs[12];
-                            NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = (decimal)int.Parse(bs[13]);
+                            NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = int.Parse(bs[13]);
                             CB_SACKEnable_GB_GTQSS_OtherSetting.SelectedIndex = int.Parse(bs[14]);
                             break;
                         }
@@ -107,7 +107,7 @@ namespace GL300MT
                             CB_ODOEnable_GB_GTCFG_OdographSetting.Checked = int.Parse(bs[4]) > 0;
                             NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Text = bs[5];
                             CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex = int.Parse(bs[6]);
-                            NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value = (decimal)int.Parse(bs[7]);
+                            NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value = int.Parse(bs[7]);
                             // The mask is hex, and bit i drives list item i. For example, "0D" =
                             // 13 = binary 1101, which checks items 0, 2 and 3 and clears the rest.
                             // Bits at or above the item count are ignored.
@@ -130,7 +130,7 @@ namespace GL300MT
                             CB_EPBMode_GB_GTCFG_OtherFunctionSettins.Checked = int.Parse(bs[12]) > 0;
                             CB_LEDOn_GB_GTCFG_WorkingStatus.SelectedIndex = int.Parse(bs[13]);
                             CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked = int.Parse(bs[14]) > 0;
-                            NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value = (decimal)int.Parse(bs[15]);
+                            NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value = int.Parse(bs[15]);
 
                             int LocationRequestMask = Convert.ToInt32(bs[16], 16);
                             // Only bit 1 (0x02) of this hex mask is read; it checks or clears item 0.
@@ -145,7 +145,7 @@ namespace GL300MT
                     case "GTDIS":
                         {
                             CB_EnableThisInput_GB_GTDIS_InputSetting.SelectedIndex = int.Parse(bs[3]);
-                            NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value = (decimal)int.Parse(bs[4]);
+                            NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value = int.Parse(bs[4]);
                             break;
                         }
                     case "GTAPN":
@@ -196,8 +196,8 @@ namespace GL300MT
                             // hours and 30 minutes. A leading "+" maps to index 0 and anything
                             // else to index 1.
                             CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = time.Substring(0, 1) == "+" ? 0 : 1;
-                            NUD_HourOffset_GB_GTTMA_BasicSetting.Value = (decimal)int.Parse(time.Substring(1, 2));
-                            NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value = (decimal)int.Parse(time.Substring(3, 2));
+                            NUD_HourOffset_GB_GTTMA_BasicSetting.Value = int.Parse(time.Substring(1, 2));
+                            NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value = int.Parse(time.Substring(3, 2));
                             CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked = (int.Parse(bs[3]) > 0);
                             // The UTC time box is cleared rather than filled from the reply.
                             TB_UTCTime_GB_GTTMA_BasicSetting.Text = "";
@@ -211,19 +211,19 @@ namespace GL300MT
                             CB_DiscardNoFix_GB_GTFRI_OtherSettings.Checked = int.Parse(bs[3]) > 0;
                             TB_StartTime_GB_GTFRI_ReportPeriodSettings.Text = bs[6];
                             TB_EndTime_GB_GTFRI_ReportPeriodSettings.Text = bs[7];
-                            NUD_CheckInterval1_GB_GTFRI_BasicSetting.Value = (decimal)int.Parse(bs[8]);
-                            NUD_SendInterval1_GB_GTFRI_BasicSetting.Value = (decimal)int.Parse(bs[9]);
-                            NUD_CheckInterval2_GB_GTFRI_BasicSetting.Value = (decimal)int.Parse(bs[10]);
-                            NUD_SendInterval2_GB_GTFRI_BasicSetting.Value = (decimal)int.Parse(bs[11]);
-                            NUD_Distance_GB_GTFRI_MileageSetting.Value = (decimal)int.Parse(bs[13]);
-                            NUD_Mileage_GB_GTFRI_MileageSetting.Value = (decimal)int.Parse(bs[14]);
+                            NUD_CheckInterval1_GB_GTFRI_BasicSetting.Value = int.Parse(bs[8]);
+                            NUD_SendInterval1_GB_GTFRI_BasicSetting.Value = int.Parse(bs[9]);
+                            NUD_CheckInterval2_GB_GTFRI_BasicSetting.Value = int.Parse(bs[10]);
+                            NUD_SendInterval2_GB_GTFRI_BasicSetting.Value = int.Parse(bs[11]);
+                            NUD_Distance_GB_GTFRI_MileageSetting.Value = int.Parse(bs[13]);
+                            NUD_Mileage_GB_GTFRI_MileageSetting.Value = int.Parse(bs[14]);
                             CB_MovementDetectMode_GB_GTFRI_MovementSettings.Checked = (int.Parse(bs[15]) > 0);
-                            NUD_MovementSpeed_GB_GTFRI_MovementSettings.Value = (decimal)int.Parse(bs[16]);
-                            NUD_MovementDistance_GB_GTFRI_MovementSettings.Value = (decimal)int.Parse(bs[17]);
+                            NUD_MovementSpeed_GB_GTFRI_MovementSettings.Value = int.Parse(bs[16]);
+                            NUD_MovementDistance_GB_GTFRI_MovementSettings.Value = int.Parse(bs[17]);
                             // The device sends a 1-based count; the combo is 0-based, so 1 maps to
                             // index 0 and 0 would throw.
                             CB_MovementSendNumber_GB_GTFRI_MovementSettings.SelectedIndex = int.Parse(bs[18]) - 1;
-                            NUD_Corner_GB_GTFRI_OtherSettings.Value = (decimal)int.Parse(bs[19]);
+                            NUD_Corner_GB_GTFRI_OtherSettings.Value = int.Parse(bs[19]);
                             // Only bit 8 (0x100) of the hex field 20 is tested. For example, "1FF"
                             // checks the box and "0FF" clears it.
                             CHECK_ERI_GB_GTFRI_OtherSettings.Checked = (Convert.ToUInt64(bs[20], 16) & 0x100) == 0x100;
@@ -295,10 +295,10 @@ namespace GL300MT
                     case "GTSPD":
                         {
                             CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex = int.Parse(bs[2]);
-                            NUD_MinSpeed_GB_GTSPD_BasicSetting.Value = (decimal)int.Parse(bs[3]);
-                            NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value = (decimal)int.Parse(bs[4]);
-                            NUD_Duration_GB_GTSPD_BasicSetting.Value = (decimal)int.Parse(bs[5]);
-                            NUD_SendInterval_GB_GTSPD_BasicSetting.Value = (decimal)int.Parse(bs[6]);
+                            NUD_MinSpeed_GB_GTSPD_BasicSetting.Value = int.Parse(bs[3]);
+                            NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value = int.Parse(bs[4]);
+                            NUD_Duration_GB_GTSPD_BasicSetting.Value = int.Parse(bs[5]);
+                            NUD_SendInterval_GB_GTSPD_BasicSetting.Value = int.Parse(bs[6]);
                             break;
                         }
                     case "GTRTO":
@@ -319,17 +319,17 @@ namespace GL300MT
                     case "GTDOG":
                         {
                             CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex = int.Parse(bs[2]);
-                            NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value = (decimal)int.Parse(bs[3]);
-                            NUD_Interval_GB_GTDOG_BasicSetting.Value = (decimal)int.Parse(bs[4]);
+                            NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value = int.Parse(bs[3]);
+                            NUD_Interval_GB_GTDOG_BasicSetting.Value = int.Parse(bs[4]);
                             TB_Time_GB_GTDOG_BasicSetting.Text = bs[5];
                             CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked = (int.Parse(bs[7]) > 0);
                             CB_InputID_GB_GTDOG_OtherSetting.SelectedIndex = int.Parse(bs[8]);
                             CB_UnitMode_GB_GTDOG_OtherSetting.SelectedIndex = int.Parse(bs[9]);
                             // Field 11 feeds the no-activation interval and field 10 the
                             // no-network interval, so the assignments are not in field order.
-                            NUD_NoActivationInterval_GB_GTDOG_OtherSetting.Value = (decimal)int.Parse(bs[11]);
-                            NUD_NoNetworkInterval_GB_GTDOG_OtherSetting.Value = (decimal)int.Parse(bs[10]);
-                            NUD_SendFailTimeout_GB_GTDOG_OtherSetting.Value = (decimal)int.Parse(bs[12]);
+                            NUD_NoActivationInterval_GB_GTDOG_OtherSetting.Value = int.Parse(bs[11]);
+                            NUD_NoNetworkInterval_GB_GTDOG_OtherSetting.Value = int.Parse(bs[10]);
+                            NUD_SendFailTimeout_GB_GTDOG_OtherSetting.Value = int.Parse(bs[12]);
                             break;
                         }
                     case "GTNMD":
@@ -341,13 +341,13 @@ namespace GL300MT
                             {
                                 CLB_Mode_GB_GTNMD_MainSettings.SetItemChecked(i, (Mode & (1 << i)) > 0);
                             }
-                            NUD_NonMovementDuration_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[3]);
-                            NUD_MovementDuration_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[4]);
-                            NUD_MovementThreshold_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[5]);
-                            NUD_RestFixInterval_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[6]);
-                            NUD_RestSendInterval_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[7]);
-                            NUD_PMRestThreshold_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[8]);
-                            NUD_PMMotionThreshold_GB_GTNMD_MainSettings.Value = (decimal)int.Parse(bs[9]);
+                            NUD_NonMovementDuration_GB_GTNMD_MainSettings.Value = int.Parse(bs[3]);
+                            NUD_MovementDuration_GB_GTNMD_MainSettings.Value = int.Parse(bs[4]);
+                            NUD_MovementThreshold_GB_GTNMD_MainSettings.Value = int.Parse(bs[5]);
+                            NUD_RestFixInterval_GB_GTNMD_MainSettings.Value = int.Parse(bs[6]);
+                            NUD_RestSendInterval_GB_GTNMD_MainSettings.Value = int.Parse(bs[7]);
+                            NUD_PMRestThreshold_GB_GTNMD_MainSettings.Value = int.Parse(bs[8]);
+                            NUD_PMMotionThreshold_GB_GTNMD_MainSettings.Value = int.Parse(bs[9]);
                             CB_URCReport_GB_GTNMD_MainSettings.Checked = (int.Parse(bs[10]) > 0);
                             // An empty field 11 selects index 0 instead of throwing.
                             CB_EnterMovementByCommand_GB_GTNMD_MainSettings.SelectedIndex = bs[11] == "" ? 0 : int.Parse(bs[11]);
@@ -416,10 +416,10 @@ namespace GL300MT
                     case "GTTEM":
                         {
                             COB_Mode_GTTEM.SelectedIndex = int.Parse(bs[2]);
-                            NUM_Mintemperature_GTTEM.Value = (decimal)int.Parse(bs[3]);
-                            NUM_Maxtemperature_GTTEM.Value = (decimal)int.Parse(bs[4]);
-                            NUM_Duration_GTTEM.Value = (decimal)int.Parse(bs[5]);
-                            NUM_Sendinterval_GTTEM.Value = (decimal)int.Parse(bs[6]);
+                            NUM_Mintemperature_GTTEM.Value = int.Parse(bs[3]);
+                            NUM_Maxtemperature_GTTEM.Value = int.Parse(bs[4]);
+                            NUM_Duration_GTTEM.Value = int.Parse(bs[5]);
+                            NUM_Sendinterval_GTTEM.Value = int.Parse(bs[6]);
                             break;
                         }
                     case "GTCMD":
@@ -475,11 +475,11 @@ namespace GL300MT
                         }
                     case "GTUPC":
                         {
-                            NUD_MaxDownloadRetry_GB_GTUPC_BasicSetting.Value = (decimal)int.Parse(bs[2]);
-                            NUD_DownloadTimeout_GB_GTUPC_BasicSetting.Value = (decimal)int.Parse(bs[3]);
+                            NUD_MaxDownloadRetry_GB_GTUPC_BasicSetting.Value = int.Parse(bs[2]);
+                            NUD_DownloadTimeout_GB_GTUPC_BasicSetting.Value = int.Parse(bs[3]);
                             CB_DownloadProtocol_GB_GTUPC_BasicSetting.SelectedIndex = int.Parse(bs[4]);
                             CB_ReportEnable_GB_GTUPC_OtherSetting.Checked = int.Parse(bs[5]) > 0;
-                            NUD_UpdateInterval_GB_GTUPC_BasicSetting.Value = (decimal)int.Parse(bs[6]);
+                            NUD_UpdateInterval_GB_GTUPC_BasicSetting.Value = int.Parse(bs[6]);
                             TB_DownloadURL_GTUPC.Text = bs[7];
                             CB_Mode_GB_GTUPC_BasicSetting.SelectedIndex = int.Parse(bs[8]);
                             break;
@@ -498,8 +498,8 @@ namespace GL300MT
                         {
                             CB_Mode_GB_GTMSA_BasicSettings.SelectedIndex = int.Parse(bs[2]);
                             CB_SendLastPosition_GB_GTMSA_BasicSettings.Checked = int.Parse(bs[3]) > 0;
-                            NUD_Sensitivity_GB_GTMSA_BasicSettings.Value = (decimal)int.Parse(bs[4]);
-                            NUD_AlarmTimeout_GB_GTMSA_BasicSettings.Value = (decimal)int.Parse(bs[5]);
+                            NUD_Sensitivity_GB_GTMSA_BasicSettings.Value = int.Parse(bs[4]);
+                            NUD_AlarmTimeout_GB_GTMSA_BasicSettings.Value = int.Parse(bs[5]);
                             break;
                         }
                     case "GTGAM":
@@ -515,8 +515,8 @@ namespace GL300MT
                     case "GTNTS":
                         {
                             CB_Enable_GB_GTNTS_MainSettings.Checked = int.Parse(bs[2]) > 0;
-                            NUD_RssiThrehold_GB_GTNTS_MainSettings.Value = (decimal)int.Parse(bs[3]);
-                            NUD_Interval_GB_GTNTS_MainSettings.Value = (decimal)int.Parse(bs[4]);
+                            NUD_RssiThrehold_GB_GTNTS_MainSettings.Value = int.Parse(bs[3]);
+                            NUD_Interval_GB_GTNTS_MainSettings.Value = int.Parse(bs[4]);
                             TB_Oper1_GB_GTNTS_MainSettings.Text = bs[5];
                             TB_Oper2_GB_GTNTS_MainSettings.Text = bs[6];
                             TB_Oper3_GB_GTNTS_MainSettings.Text = bs[7];
