@@ -310,7 +310,7 @@ namespace GL300MT
             // command.
             atLastCommand = atc;
 
-            SENDDATA_RESULT bflag = SENDDATA_RESULT.FALSE;
+            SENDDATA_RESULT sendResult = SENDDATA_RESULT.FALSE;
             if (atc.Type == CommandType.ComplexCommand)
             {
                 // if using 6 digital slowly clock to control
@@ -318,13 +318,13 @@ namespace GL300MT
                 {
                     // With slow clock control the step is left as it is and Command[0] goes out
                     // first; otherwise the step jumps to ReadVersion and Command[1] is sent.
-                    bflag = SendData(atc.Command[0]);
+                    sendResult = SendData(atc.Command[0]);
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK;
                 }
                 else
                 {
                     atc.Step = CommandStep.ReadVersion;
-                    bflag = SendData(atc.Command[1]);
+                    sendResult = SendData(atc.Command[1]);
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;//BSE_NOTE: here we must set timer interval, cause
                     //the dic_command need waiting for 1 second( when received, main thread has check 1000 ms, and dispose it, and set the flag, 20121122);
                 }
@@ -332,7 +332,7 @@ namespace GL300MT
             else
             {
                 atc.Step = CommandStep.ExecuteCommand;
-                bflag = SendData(atc.SingleCommand);
+                sendResult = SendData(atc.SingleCommand);
 
                 // Forced-resend commands use the slow clock interval.
                 if (atc.bForceResendUntilSucceed)
@@ -358,7 +358,7 @@ namespace GL300MT
                 TIMER_MessageHangup.Interval = 4000;
                 TIMER_MessageHangup.Enabled = true;
             }
-            if (bflag == SENDDATA_RESULT.TRUE)
+            if (sendResult == SENDDATA_RESULT.TRUE)
             {
                 // ToString("X") gives hex, so only index 4 matches; index 20, for instance, gives
                 // "14". This runs only after a successful send, and its 2000 ms also overrides the
@@ -375,7 +375,7 @@ namespace GL300MT
                 }
                 UpdateExecutiveStatus("Executing", CommandStatus.Executing, "");
             }
-            else if (bflag == SENDDATA_RESULT.FAILED)
+            else if (sendResult == SENDDATA_RESULT.FAILED)
             {
                 // A failed send clears the whole queue and resets the flags before the modal
                 // message, so none of the remaining commands is sent.

@@ -566,18 +566,18 @@ namespace GL300MT
 
             // The port is only disposed when its name is no longer among the hardware ports.
             string[] allPorts = Program.MulGetHardwareInfo();
-            bool bFlag = true;
+            bool bPortRemoved = true;
 
             foreach (string item in allPorts)
             {
                 if (item == strPortName)
                 {
-                    bFlag = false;
+                    bPortRemoved = false;
                     break;
                 }
             }
 
-            if (bFlag)
+            if (bPortRemoved)
             {
                 DisposeComPort();
                 NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
