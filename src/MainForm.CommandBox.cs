@@ -8,10 +8,10 @@ namespace GL300MT
         /// <summary>
         /// Builds the AT write of the page whose tab text is cmdHead from that page's fields,
         /// keeps it in dicCommandList and shows it in TB_Command when that page is selected. Field k
-        /// stands where the read reply carries it (bs[k+1]). reserved carries the sender and the
+        /// stands where the read reply carries it (bs[k+1]). fieldChange carries the sender and the
         /// event of a field change: a pending ItemCheck is counted in its list's mask.
         /// </summary>
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
+        private void UpdateCommandBoxInner(object cmdHead, object fieldChange, object nouse)
         {
             string cmd = cmdHead.ToString();
             object[] fields;
@@ -44,7 +44,7 @@ namespace GL300MT
                         CLB_ReportItemsMask_GB_GTCFG_MaskSetting, CB_APNMETHODS_GTCFG, null, CLB_EventMask_GB_GTCFG_MaskSetting,
                         CB_EPBMode_GB_GTCFG_OtherFunctionSettins, CB_LEDOn_GB_GTCFG_WorkingStatus, CB_InfoReportEnable_GB_GTCFG_OtherSetting,
                         NUD_InfoReportInterval_GB_GTCFG_OtherSetting,
-                        CheckedMask(CLB_LocationRequestMask_GB_GTCFG_MaskSettings, reserved) > 0 ? "2" : "0",
+                        CheckedMask(CLB_LocationRequestMask_GB_GTCFG_MaskSettings, fieldChange) > 0 ? "2" : "0",
                         CB_ExpiryEnable_GB_GTCFG_WorkingStatus, TB_ExpiryTime_GB_GTCFG_WorkingStatus, CHECK_AGPSENABLE_GTCFG, null,
                         CB_BatterySwitchPowerOn_GB_GTCFG_OtherSettings };
                     break;
@@ -82,7 +82,7 @@ namespace GL300MT
                         long mask = 0;
                         for (int i = 0; i < CLB_Mask_GTRTO_MaskSettings.Items.Count; i++)
                         {
-                            if (ItemChecked(CLB_Mask_GTRTO_MaskSettings, i, reserved))
+                            if (ItemChecked(CLB_Mask_GTRTO_MaskSettings, i, fieldChange))
                                 mask |= 1L << SetMaskBySelectedItem("GTRTO", i);
                         }
                         fields = new object[] { subCommand < 0 ? "" : subCommand.ToString("X"),
@@ -125,11 +125,11 @@ namespace GL300MT
                         {
                             mode = COB_Mode_GTUDF.SelectedIndex,
                             group_id = (int)NUM_GroupId_GTUDF.Value,
-                            int_mask = CheckedMask(CLB_InputIdMask_GTUDF, reserved),
+                            int_mask = CheckedMask(CLB_InputIdMask_GTUDF, fieldChange),
                             debounce = (int)NUM_DebounceTime_GTUDF.Value,
-                            Inzizo_mask = CheckedMask(CLB_InzizoMask_GB_GTUDF_MaskSettings, reserved),
-                            Outzizo_mask = CheckedMask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, reserved),
-                            sto_mask = CheckedMask(CLB_StocmdIdMask_GTUDF, reserved),
+                            Inzizo_mask = CheckedMask(CLB_InzizoMask_GB_GTUDF_MaskSettings, fieldChange),
+                            Outzizo_mask = CheckedMask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, fieldChange),
+                            sto_mask = CheckedMask(CLB_StocmdIdMask_GTUDF, fieldChange),
                             sto_ack = COB_StocmdAck_GTUDF.SelectedIndex
                         };
                         READDATA_GTUDF_ITME_LIST[item.group_id] = item;
@@ -236,7 +236,7 @@ namespace GL300MT
 
             string text = "AT+" + cmd + "=" + Program.strPassword;
             foreach (object field in fields)
-                text += "," + FieldText(field, reserved);
+                text += "," + FieldText(field, fieldChange);
             ShowCommand(cmd, text + ",FFFF$");
         }
 
@@ -255,14 +255,14 @@ namespace GL300MT
         /// A field as the device's reply carries it: check boxes 1 or 0, combo boxes their index,
         /// checked lists their mask in hex.
         /// </summary>
-        private string FieldText(object field, object reserved)
+        private string FieldText(object field, object fieldChange)
         {
             if (field == null)
                 return "";
             if (field is CheckBox)
                 return ((CheckBox)field).Checked ? "1" : "0";
             if (field is CheckedListBox)
-                return CheckedMask((CheckedListBox)field, reserved).ToString("X");
+                return CheckedMask((CheckedListBox)field, fieldChange).ToString("X");
             if (field is ComboBox)
                 return ((ComboBox)field).SelectedIndex.ToString();
             if (field is NumericUpDown)
@@ -275,12 +275,12 @@ namespace GL300MT
         /// <summary>
         /// Bit i for checked item i.
         /// </summary>
-        private long CheckedMask(CheckedListBox list, object reserved)
+        private long CheckedMask(CheckedListBox list, object fieldChange)
         {
             long mask = 0;
             for (int i = 0; i < list.Items.Count; i++)
             {
-                if (ItemChecked(list, i, reserved))
+                if (ItemChecked(list, i, fieldChange))
                     mask |= 1L << i;
             }
             return mask;
@@ -289,9 +289,9 @@ namespace GL300MT
         /// <summary>
         /// ItemCheck is raised before the item changes, so the item it names counts with its new value.
         /// </summary>
-        private bool ItemChecked(CheckedListBox list, int index, object reserved)
+        private bool ItemChecked(CheckedListBox list, int index, object fieldChange)
         {
-            object[] change = reserved as object[];
+            object[] change = fieldChange as object[];
             if (change != null && change.Length == 2 && change[0] == list && change[1] is ItemCheckEventArgs
                 && ((ItemCheckEventArgs)change[1]).Index == index)
                 return ((ItemCheckEventArgs)change[1]).NewValue == CheckState.Checked;

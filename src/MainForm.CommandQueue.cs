@@ -147,11 +147,11 @@ namespace GL300MT
             UpdateCommandBoxInner(TC_MainLayout.SelectedTab.Text, null, "");
         }
 
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
+        private void UpdateCommandBox(string cmdHead, object fieldChange, object nouse)
         {
             delegateUpdateStatus dele = new delegateUpdateStatus(UpdateCommandBoxInner);
             // Invoke runs the update on the UI thread and blocks the caller until it finishes.
-            Invoke(dele, new object[] { cmdHead, reserved, nouse });
+            Invoke(dele, new object[] { cmdHead, fieldChange, nouse });
         }
 
         /// <summary>

@@ -63,8 +63,8 @@ namespace GL300MT
                     else
                     {
                         // 同类型同版本：检查同类型的固件版本等相关信息是否匹配
-                        bool isSameAllFlash = false;
-                        if (!CompareVersion(deviceAVer, deviceVVer, deviceMInfo, out isSameAllFlash))
+                        bool bHigher = false;
+                        if (!CompareVersion(deviceAVer, deviceVVer, deviceMInfo, out bHigher))
                         {
                             GVMessageBox gvMsg = new GVMessageBox(string.Format("Warning, this config file you want to import is supposed not to go well with this version of {0}.\r\nDo you want to continue?", Program.SOFTWARE_NAME), Program.SOFTWARE_NAME, true, false);
                             if (gvMsg.ShowDialog() == DialogResult.No)
@@ -439,11 +439,11 @@ namespace GL300MT
 
                                     long itemMask = Convert.ToInt64(node.Attributes["SingleConfigurationCommand"].InnerText, 16);
                                     CheckedListBox.ObjectCollection checkBoxItemsRTO = CLB_Mask_GTRTO_MaskSettings.Items;
-                                    int boolindex = 0;
+                                    int bitIndex = 0;
                                     for (itemIndex = 0; itemIndex < checkBoxItemsRTO.Count; itemIndex++)
                                     {
-                                        boolindex = SetMaskBySelectedItem("GTRTO", itemIndex);
-                                        CLB_Mask_GTRTO_MaskSettings.SetItemChecked(itemIndex, ((itemMask & (long)((ulong)1 << boolindex)) > 0));
+                                        bitIndex = SetMaskBySelectedItem("GTRTO", itemIndex);
+                                        CLB_Mask_GTRTO_MaskSettings.SetItemChecked(itemIndex, ((itemMask & (long)((ulong)1 << bitIndex)) > 0));
                                     }
                                 }
                                 break;
